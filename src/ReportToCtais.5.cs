@@ -1,0 +1,478 @@
+using System;
+using System.Xml;
+using System.Data;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace IncomeTaxSYS
+{
+    public partial class ReportToCtais
+    {
+#region 事业单位年报
+
+        /// <summary>
+        /// Read only into the marker comment at the end of each file. A null value leaves that
+        /// segment empty.
+        /// </summary>
+        static string ver;
+        static string flag;
+
+        /// <summary>
+        /// Doubles single quotes so a value stays inside a quoted SQL literal, so it only suits
+        /// values placed between quotes. Convert.ToString turns null into an empty string, so a
+        /// missing taxpayer ID or year matches only rows where that column is empty.
+        /// </summary>
+        private static string EscapeSqlLiteral(object value)
+        {
+            return Convert.ToString(value).Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Builds the annual report filing from three tables for the session's PID, taxpayer and
+        /// year, and saves it to fullFileName. subNodeName1 names the element under taxML holding
+        /// head, body and bodyAffix. subNodeName2 names the element under body holding the three
+        /// tables. Save comes last, so a failed query or missing column leaves no file.
+        /// </summary>
+        private static void WriteC31(string subNodeName1, string subNodeName2, string fullFileName)
+        {
+            XmlDocument xmlDocument = new XmlDocument();
+
+            xmlDocument.AppendChild(xmlDocument.CreateXmlDeclaration("1.0", "GBK", ""));
+            XmlElement taxMLNode = xmlDocument.CreateElement("taxML");
+            taxMLNode.SetAttribute("xmlns", "http://www.chinatax.gov.cn/dataspec/");
+            taxMLNode.SetAttribute("cnName", "事业单位年报电子申报");
+            taxMLNode.SetAttribute("name", "slSbbtjCwbb2013SydwnbRequest");
+            taxMLNode.SetAttribute("version", "SW5001-2006");
+            // Created with its namespace URI, so serialisation adds the xmlns:xsi declaration the
+            // prefixed attribute needs.
+            XmlAttribute attrType = xmlDocument.CreateAttribute("xsi", "type", "http://www.w3.org/2001/XMLSchema-instance");
+            attrType.Value = "slSbbtjCwbb2013SydwnbRequest";
+            taxMLNode.Attributes.Append(attrType);
+            xmlDocument.AppendChild(taxMLNode);
+
+            XmlElement subNode1 = xmlDocument.CreateElement(subNodeName1);
+            taxMLNode.AppendChild(subNode1);
+
+            XmlElement headNode = xmlDocument.CreateElement("head");
+            subNode1.AppendChild(headNode);
+
+            XmlElement publicHeadNode = xmlDocument.CreateElement("publicHead");
+            headNode.AppendChild(publicHeadNode);
+
+            XmlElement nsrsbhNode = xmlDocument.CreateElement("nsrsbh");
+            // InnerXml parses the value as markup, not text. A taxpayer name containing a bare &
+            // or < throws XmlException, and one containing tags becomes child elements. The same
+            // holds for every InnerXml below that takes a session or table value.
+            nsrsbhNode.InnerXml = string.Format("{0}", SessionName.Nsrsbh); 
+            publicHeadNode.AppendChild(nsrsbhNode);
+
+            XmlElement nsrmcNode = xmlDocument.CreateElement("nsrmc");
+            nsrmcNode.InnerXml = string.Format("{0}", SessionName.Nsrmc); 
+            publicHeadNode.AppendChild(nsrmcNode);
+
+            XmlElement tbrqNode = xmlDocument.CreateElement("tbrq");
+            // tbrq and bbsq both take today's date as yyyyMMdd, not the reporting year from the
+            // session.
+            tbrqNode.InnerXml = DateTime.Now.ToString("yyyyMMdd");
+            publicHeadNode.AppendChild(tbrqNode);
+
+            XmlElement bbsqNode = xmlDocument.CreateElement("bbsq");
+            bbsqNode.InnerXml = DateTime.Now.ToString("yyyyMMdd");
+            publicHeadNode.AppendChild(bbsqNode);
+
+            XmlElement privateHeadNode = xmlDocument.CreateElement("privateHead");
+            headNode.AppendChild(privateHeadNode);
+
+            XmlElement slrNode = xmlDocument.CreateElement("slr");
+            slrNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slrNode);
+
+            XmlElement slrqNode = xmlDocument.CreateElement("slrq");
+            slrqNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slrqNode);
+
+            XmlElement slswjgDmNode = xmlDocument.CreateElement("slswjgDm");
+            slswjgDmNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slswjgDmNode);
+
+            XmlElement slswjgMcNode = xmlDocument.CreateElement("slswjgMc");
+            slswjgMcNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slswjgMcNode);
+
+            XmlElement bodyNode = xmlDocument.CreateElement("body");
+            subNode1.AppendChild(bodyNode);
+
+            XmlElement subNode2 = xmlDocument.CreateElement(subNodeName2);
+            bodyNode.AppendChild(subNode2);
+
+            XmlElement zcfzbNode = xmlDocument.CreateElement("zcfzb");
+            subNode2.AppendChild(zcfzbNode);
+            // Only Rows[0] is read. If no row matches this PID, taxpayer and year,
+            // IndexOutOfRangeException is thrown. With duplicates, whichever row comes first wins,
+            // since there is no ORDER BY. The table needs columns d1..d47 and e1..e47, and a
+            // DBNull cell yields an empty element.
+            string SQLstring = string.Format("select * from NSPG_B_B100031 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'",
+                        SessionName.PID, EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd));
+            DataSet ds = new DataSet();
+            DataBaseCmd.OpenSQLds(ds, SQLstring);
+
+            // Always 47 lines, whatever the data holds. tblc is the line number, qmye comes from
+            // d{i} and ncye from e{i}.
+            for (int i = 1; i <= 47; i++)
+            {
+                XmlElement zcfzb_tbxxNode = xmlDocument.CreateElement("zcfzb_tbxx");
+                zcfzbNode.AppendChild(zcfzb_tbxxNode);
+
+                XmlElement zcfzb_tblcNode = xmlDocument.CreateElement("zcfzb_tblc");
+                zcfzb_tblcNode.InnerXml = string.Format("{0}", i.ToString());
+                zcfzb_tbxxNode.AppendChild(zcfzb_tblcNode);
+
+                XmlElement zcfzb_qmyeNode = xmlDocument.CreateElement("zcfzb_qmye");
+                zcfzb_qmyeNode.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("d{0}",i.ToString())].ToString());
+                zcfzb_tbxxNode.AppendChild(zcfzb_qmyeNode);
+
+                XmlElement zcfzb_ncyeNode = xmlDocument.CreateElement("zcfzb_ncye");
+                zcfzb_ncyeNode.InnerXml = string.Format("{0}",ds.Tables[0].Rows[0][string.Format("e{0}",i.ToString())].ToString());
+                zcfzb_tbxxNode.AppendChild(zcfzb_ncyeNode);
+            }
+
+            XmlElement srzcbNode = xmlDocument.CreateElement("srzcb");
+            subNode2.AppendChild(srzcbNode);
+            SQLstring = string.Format("select * from NSPG_B_B100032 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'",
+                        SessionName.PID, EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd));
+            ds = new DataSet();
+            DataBaseCmd.OpenSQLds(ds, SQLstring);
+
+            // Always 25 lines, with sns from d{i} and bns from e{i}. The table needs d1..d25 and
+            // e1..e25.
+            for (int i = 1; i <= 25; i++)
+            {
+                XmlElement srzcb_tbxxNode = xmlDocument.CreateElement("srzcb_tbxx");
+                srzcbNode.AppendChild(srzcb_tbxxNode);
+
+                XmlElement srzcb_tblcNode = xmlDocument.CreateElement("srzcb_tblc");
+                srzcb_tblcNode.InnerXml = string.Format("{0}", i.ToString());
+                srzcb_tbxxNode.AppendChild(srzcb_tblcNode);
+
+                XmlElement srzcb_snsNode = xmlDocument.CreateElement("srzcb_sns");
+                srzcb_snsNode.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("d{0}", i.ToString())].ToString());
+                srzcb_tbxxNode.AppendChild(srzcb_snsNode);
+
+                XmlElement srzcb_bnsNode = xmlDocument.CreateElement("srzcb_bns");
+                srzcb_bnsNode.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("e{0}", i.ToString())].ToString());
+                srzcb_tbxxNode.AppendChild(srzcb_bnsNode);
+            }
+
+            XmlElement czbzsrzcbNode = xmlDocument.CreateElement("czbzsrzcb");
+            subNode2.AppendChild(czbzsrzcbNode);
+            SQLstring = string.Format("select * from NSPG_B_B100033 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'",
+                        SessionName.PID, EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd));
+            ds = new DataSet();
+            DataBaseCmd.OpenSQLds(ds, SQLstring);
+
+            // Within each line, bns is written before sns, the reverse of srzcb. The column
+            // mapping is unchanged: e{i} feeds bns and d{i} feeds sns. The table needs d1..d47 and
+            // e1..e47.
+            for (int i = 1; i <= 47; i++)
+            {
+                XmlElement czbzsrzcb_tbxxNode = xmlDocument.CreateElement("czbzsrzcb_tbxx");
+                czbzsrzcbNode.AppendChild(czbzsrzcb_tbxxNode);
+
+                XmlElement czbzsrzcb_tblcNode = xmlDocument.CreateElement("czbzsrzcb_tblc");
+                czbzsrzcb_tblcNode.InnerXml = string.Format("{0}", i.ToString());
+                czbzsrzcb_tbxxNode.AppendChild(czbzsrzcb_tblcNode);
+
+                XmlElement czbzsrzcb_bnsNode = xmlDocument.CreateElement("czbzsrzcb_bns");
+                czbzsrzcb_bnsNode.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("e{0}", i.ToString())].ToString());
+                czbzsrzcb_tbxxNode.AppendChild(czbzsrzcb_bnsNode);
+
+                XmlElement czbzsrzcb_snsNode = xmlDocument.CreateElement("czbzsrzcb_sns");
+                czbzsrzcb_snsNode.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("d{0}", i.ToString())].ToString());
+                czbzsrzcb_tbxxNode.AppendChild(czbzsrzcb_snsNode);
+            }
+
+            XmlElement bodyAffixNode = xmlDocument.CreateElement("bodyAffix");
+            subNode1.AppendChild(bodyAffixNode);
+
+            XmlElement headAffixNode = xmlDocument.CreateElement("headAffix");
+            // headAffix is a child of taxML and follows the request element as a sibling, not
+            // inside it. bodyAffix above stays empty.
+            taxMLNode.AppendChild(headAffixNode);
+
+            XmlElement sbfsDmNode = xmlDocument.CreateElement("sbfsDm");
+            sbfsDmNode.InnerXml = "10";
+            headAffixNode.AppendChild(sbfsDmNode);
+
+            XmlElement zsxmDmNode = xmlDocument.CreateElement("zsxmDm");
+            zsxmDmNode.InnerXml = "01";
+            headAffixNode.AppendChild(zsxmDmNode);
+
+            XmlElement pzzlDmNode = xmlDocument.CreateElement("pzzlDm");
+            pzzlDmNode.InnerXml = "101";
+            headAffixNode.AppendChild(pzzlDmNode);
+
+            XmlElement lsbBzNode = xmlDocument.CreateElement("lsbBz");
+            lsbBzNode.InnerXml = "N";
+            headAffixNode.AppendChild(lsbBzNode);
+
+            XmlElement sbrqNode = xmlDocument.CreateElement("sbrq");
+            // An eight-digit date followed by six zeros, fourteen characters in all. The
+            // simplified return's sbrq carries the date alone.
+            sbrqNode.InnerXml = DateTime.Now.ToString("yyyyMMdd") + "000000";
+            headAffixNode.AppendChild(sbrqNode);
+
+            string xybs = "<!--cssnjwp2014&" + ver + "&" + flag + "-->";
+
+            // Serialising and reparsing does two things. The marker comment lands after the root
+            // element, where XML allows a comment. The xmlns set as a plain attribute also becomes
+            // a real default namespace, so every element in the saved tree belongs to it. LoadXml
+            // throws if ver or flag contains "--", or if flag ends with "-".
+            string engiqois = xmlDocument.OuterXml;
+            engiqois += xybs;
+            xmlDocument.LoadXml(engiqois);
+            xmlDocument.Save(fullFileName);
+        }
+#endregion
+
+#region 企业所得税年度纳税申报表（B类）
+
+        /// <summary>
+        /// Builds the simplified annual return from one NSPG_B_B100001 row for the session's
+        /// taxpayer, year and PID, and saves it to fullFileName. Save comes last, so any exception
+        /// on the way leaves no file written.
+        /// </summary>
+        static void WriteB_B100001(string fullFileName)
+        {
+            XmlDocument xmlDocument = new XmlDocument();
+
+            xmlDocument.AppendChild(xmlDocument.CreateXmlDeclaration("1.0", "GBK", ""));
+            XmlElement taxMLNode = xmlDocument.CreateElement("taxML");
+            taxMLNode.SetAttribute("xmlns", "http://www.chinatax.gov.cn/dataspec/");
+            taxMLNode.SetAttribute("cnName", "2014企业所得税年度纳税申报表（B类）电子申报接口请求报文");
+            taxMLNode.SetAttribute("name", "slSbbtjQysds2014NdBRequest");
+            taxMLNode.SetAttribute("version", "SW5001-2006");
+            XmlAttribute attrType = xmlDocument.CreateAttribute("xsi", "type", "http://www.w3.org/2001/XMLSchema-instance");
+            attrType.Value = "slSbbtjQysds2014NdBRequest";
+            taxMLNode.Attributes.Append(attrType);
+            xmlDocument.AppendChild(taxMLNode);
+
+            XmlElement subNode1 = xmlDocument.CreateElement("sbbQysds2014NdB");
+            taxMLNode.AppendChild(subNode1);
+
+            XmlElement headNode = xmlDocument.CreateElement("head");
+            subNode1.AppendChild(headNode);
+
+            XmlElement publicHeadNode = xmlDocument.CreateElement("publicHead");
+            headNode.AppendChild(publicHeadNode);
+
+            XmlElement nsrsbhNode = xmlDocument.CreateElement("nsrsbh");
+            nsrsbhNode.InnerXml = string.Format("{0}", SessionName.Nsrsbh);
+            publicHeadNode.AppendChild(nsrsbhNode);
+
+            XmlElement nsrmcNode = xmlDocument.CreateElement("nsrmc");
+            nsrmcNode.InnerXml = string.Format("{0}", SessionName.Nsrmc);
+            publicHeadNode.AppendChild(nsrmcNode);
+
+            XmlElement tbrqNode = xmlDocument.CreateElement("tbrq");
+            tbrqNode.InnerXml = string.Format("{0}", "20150101");
+            publicHeadNode.AppendChild(tbrqNode);
+
+            XmlElement sssqNode = xmlDocument.CreateElement("sssq");
+            publicHeadNode.AppendChild(sssqNode);
+
+            XmlElement rqQNode = xmlDocument.CreateElement("rqQ");
+            // rqQ and rqZ are copied from the session as they are, with no date formatting
+            // applied.
+            rqQNode.InnerXml = string.Format("{0}", SessionName.Sbqq);
+            sssqNode.AppendChild(rqQNode);
+
+            XmlElement rqZNode = xmlDocument.CreateElement("rqZ");
+            rqZNode.InnerXml = string.Format("{0}", SessionName.Sbqz);
+            sssqNode.AppendChild(rqZNode);
+
+            XmlElement privateHeadNode = xmlDocument.CreateElement("privateHead");
+            headNode.AppendChild(privateHeadNode);
+
+            XmlElement fddbrNode = xmlDocument.CreateElement("fddbr");
+            fddbrNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(fddbrNode);
+
+            XmlElement fddbrQzrqNode = xmlDocument.CreateElement("fddbrQzrq");
+            fddbrQzrqNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(fddbrQzrqNode);
+
+            XmlElement kjzgNode = xmlDocument.CreateElement("kjzg");
+            kjzgNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(kjzgNode);
+
+            XmlElement dlsbZjjgNode = xmlDocument.CreateElement("dlsbZjjg");
+            dlsbZjjgNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(dlsbZjjgNode);
+
+            XmlElement dlsbZjjgJbrNode = xmlDocument.CreateElement("dlsbZjjgJbr");
+            dlsbZjjgJbrNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(dlsbZjjgJbrNode);
+
+            XmlElement dlsbZjjgJbrZyzjhmNode = xmlDocument.CreateElement("dlsbZjjgJbrZyzjhm");
+            dlsbZjjgJbrZyzjhmNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(dlsbZjjgJbrZyzjhmNode);
+
+            XmlElement dlSbrqNode = xmlDocument.CreateElement("dlSbrq");
+            dlSbrqNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(dlSbrqNode);
+
+            XmlElement slSwjgDmNode = xmlDocument.CreateElement("slSwjgDm");
+            slSwjgDmNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slSwjgDmNode);
+
+            XmlElement slSwjgMcNode = xmlDocument.CreateElement("slSwjgMc");
+            slSwjgMcNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slSwjgMcNode);
+
+            XmlElement slSwjgSlrDmNode = xmlDocument.CreateElement("slSwjgSlrDm");
+            slSwjgSlrDmNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slSwjgSlrDmNode);
+
+            XmlElement slSwjgSlrMcNode = xmlDocument.CreateElement("slSwjgSlrMc");
+            slSwjgSlrMcNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slSwjgSlrMcNode);
+
+            XmlElement slrqNode = xmlDocument.CreateElement("slrq");
+            slrqNode.InnerXml = string.Format("{0}", "");
+            privateHeadNode.AppendChild(slrqNode);
+
+            XmlElement bodyNode = xmlDocument.CreateElement("body");
+            subNode1.AppendChild(bodyNode);
+
+            // Same single-row rule as the annual report: no matching row throws, and only the
+            // first row is used. Columns read are d1 to d9, d11 to d14, d16, d17 and d101.
+            string SQLstring = string.Format("select * from NSPG_B_B100001 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}",
+                EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd), SessionName.PID);
+            DataSet ds = new DataSet();
+            DataBaseCmd.OpenSQLds(ds, SQLstring);
+
+            XmlElement qycyrsNode = xmlDocument.CreateElement("qycyrs");
+            qycyrsNode.InnerXml = ds.Tables[0].Rows[0]["d17"].ToString(); ;
+            bodyNode.AppendChild(qycyrsNode);
+
+            XmlElement zczeNode = xmlDocument.CreateElement("zcze");
+            zczeNode.InnerXml = ds.Tables[0].Rows[0]["d16"].ToString();
+            bodyNode.AppendChild(zczeNode);
+
+            XmlElement sshylxNode = xmlDocument.CreateElement("sshylx");
+            // Keeps only the first character of d101 and prefixes "0": "3" or "3..." both give
+            // "03". Null, DBNull or empty gives an empty element, not "0".
+            sshylxNode.InnerXml = string.IsNullOrEmpty(ds.Tables[0].Rows[0]["d101"].ToString()) ? string.Empty : "0" + ds.Tables[0].Rows[0]["d101"].ToString().Substring(0, 1);
+            bodyNode.AppendChild(sshylxNode);
+
+            XmlElement zbNode = xmlDocument.CreateElement("zb");
+            bodyNode.AppendChild(zbNode);
+
+            XmlElement ynssdeAsrzeNode = xmlDocument.CreateElement("ynssdeAsrze");
+            zbNode.AppendChild(ynssdeAsrzeNode);
+
+            XmlElement srzeNode = xmlDocument.CreateElement("srze");
+            srzeNode.InnerXml = ds.Tables[0].Rows[0]["d1"].ToString();
+            ynssdeAsrzeNode.AppendChild(srzeNode);
+
+            XmlElement bzssrNode = xmlDocument.CreateElement("bzssr");
+            bzssrNode.InnerXml = ds.Tables[0].Rows[0]["d2"].ToString();
+            ynssdeAsrzeNode.AppendChild(bzssrNode);
+
+            XmlElement mssrNode = xmlDocument.CreateElement("mssr");
+            mssrNode.InnerXml = ds.Tables[0].Rows[0]["d3"].ToString();
+            ynssdeAsrzeNode.AppendChild(mssrNode);
+
+            XmlElement yssreNode = xmlDocument.CreateElement("yssre");
+            yssreNode.InnerXml = ds.Tables[0].Rows[0]["d4"].ToString();
+            ynssdeAsrzeNode.AppendChild(yssreNode);
+
+            XmlElement srzeYssdlNode = xmlDocument.CreateElement("srzeYssdl");
+            // d5 is stored as a percentage and sent as a fraction: 10 becomes 0.1, and 12.5
+            // becomes 0.125. Empty sends "0". float.Parse and ToString follow the current
+            // culture's decimal separator, and non-numeric text throws FormatException.
+            srzeYssdlNode.InnerXml = string.IsNullOrEmpty(ds.Tables[0].Rows[0]["d5"].ToString()) ? "0" : (float.Parse(ds.Tables[0].Rows[0]["d5"].ToString()) / 100f).ToString();
+            ynssdeAsrzeNode.AppendChild(srzeYssdlNode);
+
+            XmlElement srzeYnssdeNode = xmlDocument.CreateElement("srzeYnssde");
+            srzeYnssdeNode.InnerXml = ds.Tables[0].Rows[0]["d6"].ToString();
+            ynssdeAsrzeNode.AppendChild(srzeYnssdeNode);
+
+            XmlElement ynssdeAcbfyNode = xmlDocument.CreateElement("ynssdeAcbfy");
+            zbNode.AppendChild(ynssdeAcbfyNode);
+
+            XmlElement cbfyzeNode = xmlDocument.CreateElement("cbfyze");
+            cbfyzeNode.InnerXml = ds.Tables[0].Rows[0]["d7"].ToString();
+            ynssdeAcbfyNode.AppendChild(cbfyzeNode);
+
+            // Unlike srzeYssdl, d8 is written as stored, with no division by 100.
+            XmlElement cbfyzeYssdlNode = xmlDocument.CreateElement("cbfyzeYssdl");
+            cbfyzeYssdlNode.InnerXml = ds.Tables[0].Rows[0]["d8"].ToString();
+            ynssdeAcbfyNode.AppendChild(cbfyzeYssdlNode);
+
+            XmlElement ynssdeNode = xmlDocument.CreateElement("ynssde");
+            ynssdeNode.InnerXml = ds.Tables[0].Rows[0]["d9"].ToString();
+            ynssdeAcbfyNode.AppendChild(ynssdeNode);
+
+            // The rate is a fixed literal, and no column is read for it.
+            XmlElement slNode = xmlDocument.CreateElement("sl");
+            slNode.InnerXml = "0.25";
+            zbNode.AppendChild(slNode);
+
+            XmlElement ynsdseNode = xmlDocument.CreateElement("ynsdse");
+            ynsdseNode.InnerXml = ds.Tables[0].Rows[0]["d11"].ToString();
+            zbNode.AppendChild(ynsdseNode);
+
+            XmlElement xwqyJmsdseNode = xmlDocument.CreateElement("xwqyJmsdse");
+            xwqyJmsdseNode.InnerXml = ds.Tables[0].Rows[0]["d12"].ToString();
+            zbNode.AppendChild(xwqyJmsdseNode);
+
+            XmlElement yyjsdseNode = xmlDocument.CreateElement("yyjsdse");
+            yyjsdseNode.InnerXml = ds.Tables[0].Rows[0]["d13"].ToString();
+            zbNode.AppendChild(yyjsdseNode);
+
+            XmlElement ybtsdseNode = xmlDocument.CreateElement("ybtsdse");
+            ybtsdseNode.InnerXml = ds.Tables[0].Rows[0]["d14"].ToString();
+            zbNode.AppendChild(ybtsdseNode);
+
+            XmlElement bodyAffixNode = xmlDocument.CreateElement("bodyAffix");
+            subNode1.AppendChild(bodyAffixNode);
+
+            XmlElement headAffixNode = xmlDocument.CreateElement("headAffix");
+            taxMLNode.AppendChild(headAffixNode);
+
+            XmlElement sbfsDmNode = xmlDocument.CreateElement("sbfsDm");
+            sbfsDmNode.InnerXml = "32";
+            headAffixNode.AppendChild(sbfsDmNode);
+
+            XmlElement zsxmDmNode = xmlDocument.CreateElement("zsxmDm");
+            zsxmDmNode.InnerXml = "04";
+            headAffixNode.AppendChild(zsxmDmNode);
+
+            XmlElement pzzlDmNode = xmlDocument.CreateElement("pzzlDm");
+            pzzlDmNode.InnerXml = "305";
+            headAffixNode.AppendChild(pzzlDmNode);
+
+            XmlElement lsbBzNode = xmlDocument.CreateElement("lsbBz");
+            lsbBzNode.InnerXml = "0";
+            headAffixNode.AppendChild(lsbBzNode);
+
+            XmlElement sbrqNode = xmlDocument.CreateElement("sbrq");
+            sbrqNode.InnerXml = DateTime.Now.ToString("yyyyMMdd");
+            headAffixNode.AppendChild(sbrqNode);
+
+            string xybs = "<!--cssnjwp2014&" + ver + "&" + flag + "-->";
+
+            // Same serialise-and-reparse as in WriteC31: the comment follows the root, the default
+            // namespace takes effect on every element, and a "--" in ver or flag makes LoadXml
+            // throw.
+            string engiqois = xmlDocument.OuterXml;
+            engiqois += xybs;
+            xmlDocument.LoadXml(engiqois);
+
+            xmlDocument.Save(fullFileName);
+        }
+#endregion
+    }
+}
