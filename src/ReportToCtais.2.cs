@@ -390,7 +390,7 @@ namespace IncomeTaxSYS
                             }
                             XmlElement jngljyje = doc.CreateElement("jngljyje"); jngljyje.InnerXml = dsB000020.Tables[0].Rows[0][v + "7"].ToString(); fb2xx.AppendChild(jngljyje);
                             if (!fb2xx.Name.Equals("rzyjlxsr") && !fb2xx.Name.Equals("rzyjlxzc") && !fb2xx.Name.Equals("hj"))
-                            { XmlElement jngljybl1 = doc.CreateElement("jngljybl1"); jngljybl1.InnerXml = (double.Parse(dsB000020.Tables[0].Rows[0][v + "8"].ToString()) / 100d).ToString(); fb2xx.AppendChild(jngljybl1); }
+                            { XmlElement jngljybl1 = doc.CreateElement("jngljybl1"); jngljybl1.InnerXml = (double.Parse(dsB000020.Tables[0].Rows[0][v + "8"].ToString()) / 100d).ToString("0.000000"); fb2xx.AppendChild(jngljybl1); }
                             XmlElement jngljybl2 = doc.CreateElement("jngljybl2"); jngljybl2.InnerXml = (double.Parse(dsB000020.Tables[0].Rows[0][v + "9"].ToString()) / 100d).ToString("0.000000"); fb2xx.AppendChild(jngljybl2);
                         }
                     }
@@ -1225,7 +1225,7 @@ namespace IncomeTaxSYS
             {
                 // The returned text names only the section held in biaoming. The exception's own
                 // message is not part of it.
-                return string.Format("表{1}生成出现问题，可能是未填报。", ex.Message,biaoming);
+                return string.Format("{1}生成出现问题，可能是未填报。", ex.Message,biaoming);
             }
         }
         #endregion

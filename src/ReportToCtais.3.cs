@@ -100,12 +100,6 @@ namespace IncomeTaxSYS
             }
         }
         #region 私有函数
-        /// <summary>
-        /// These are static, so their values are shared by every export in the process.
-        /// </summary>
-        private static string ver;
-        private static string flag;
-
         private static string EscapeSqlText(object value)
         {
             // Doubling single quotes keeps a quote inside the value from ending the SQL string

@@ -12,13 +12,6 @@ namespace IncomeTaxSYS
 #region 事业单位年报
 
         /// <summary>
-        /// Read only into the marker comment at the end of each file. A null value leaves that
-        /// segment empty.
-        /// </summary>
-        static string ver;
-        static string flag;
-
-        /// <summary>
         /// Doubles single quotes so a value stays inside a quoted SQL literal, so it only suits
         /// values placed between quotes. Convert.ToString turns null into an empty string, so a
         /// missing taxpayer ID or year matches only rows where that column is empty.

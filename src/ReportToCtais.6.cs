@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using WindowsApplication1;
 
 namespace IncomeTaxSYS
 {
@@ -9,12 +8,6 @@ namespace IncomeTaxSYS
     /// </summary>
     public partial class ReportToCtais
     {
-        /// <summary>
-        /// Read only when the trailing comment is built. Whatever they hold at that moment goes
-        /// into every file written afterwards.
-        /// </summary>
-        static string ver;
-        static string flag;
         #region 私有方法 产生XML文件
 
         /// <summary>

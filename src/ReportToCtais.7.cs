@@ -7,13 +7,6 @@ namespace IncomeTaxSYS
     public partial class ReportToCtais
     {
         /// <summary>
-        /// These are read only when the version mark is built. They are static, so whatever value
-        /// was last assigned is used by every export.
-        /// </summary>
-        private static string ver;
-        private static string flag;
-
-        /// <summary>
         /// Doubles single quotes so a value stays inside its SQL string literal, for example a'b
         /// becomes a''b. A null value becomes an empty string through Convert.ToString.
         /// </summary>

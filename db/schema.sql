@@ -1,0 +1,79 @@
+-- IncomeTaxSYS database (PostgreSQL stand-in for SQL Server)
+
+-- SQL Server stand-in: T-SQL joins strings with +, e.g. GJ_DM + '-' + GJ_JC
+create operator + (leftarg = text, rightarg = text, function = textcat);
+
+-- 表单及菜单
+create table sys_menu (code varchar(20), tablename varchar(50));
+create table sys_table (code varchar(20), tablename varchar(50), needfill varchar(2), nsrsbh varchar(20), PID integer, isfill varchar(2));
+
+-- 国家(地区)
+create table Country (GJ_DM varchar(3), GJ_JC varchar(50));
+insert into Country values
+  ('036', '澳大利亚'), ('124', '加拿大'), ('156', '中国'), ('250', '法国'), ('276', '德国'),
+  ('344', '香港'), ('392', '日本'), ('410', '韩国'), ('446', '澳门'), ('528', '荷兰'),
+  ('702', '新加坡'), ('756', '瑞士'), ('826', '英国'), ('840', '美国');
+
+-- 表一 关联关系表
+create table NSPG_B_B000010 (
+  NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10), XH integer,
+  glfmc varchar(200), gllsh varchar(30), dqdm varchar(60), dz varchar(200), fddbr varchar(50),
+  glgxlxA boolean not null default false, glgxlxB boolean not null default false,
+  glgxlxC boolean not null default false, glgxlxD boolean not null default false,
+  glgxlxE boolean not null default false, glgxlxF boolean not null default false,
+  glgxlxG boolean not null default false, glgxlxH boolean not null default false);
+
+-- 表二 关联交易汇总表
+create table NSPG_B_B000020 (
+  NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10),
+  zbbz varchar(2), mcbz varchar(2), qdxybz varchar(2));
+
+-- 表三 购销表, 表四 劳务表
+create table NSPG_B_B000030 (NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10));
+create table NSPG_B_B000040 (NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10));
+create table NSPG_B_B000031 (
+  NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10), XH integer,
+  type varchar(10), jnwbz varchar(10), glfmc varchar(200), dqdm varchar(60), jyje numeric(18,2), djfs varchar(50), beizhu varchar(200));
+create table NSPG_B_B000041 (like NSPG_B_B000031);
+
+-- 表五 无形资产表, 表六 固定资产表
+create table NSPG_B_B000050 (NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10), QZ1 varchar(100), QZ2 varchar(100));
+create table NSPG_B_B000060 (NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10));
+
+-- 表七 融通资金表: a4、a10 为 yyyy-MM-dd 日期文本
+create table NSPG_B_B000070 (
+  NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10), XH integer,
+  lx varchar(50), glfmc varchar(200), dqdm varchar(60), biz varchar(20),
+  a1 numeric(18,2), a2 numeric(18,2), a3 numeric(18,2), a4 varchar(10), a5 numeric(18,2),
+  a6 numeric(18,2), a7 varchar(200), a8 numeric(18,2), a9 numeric(18,2), a10 varchar(10));
+
+-- 表九 对外支付款项情况表
+create table NSPG_B_B000090 (NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10));
+create table NSPG_B_B000091 (
+  NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10), XH integer,
+  a numeric(18,2), b numeric(18,2), c numeric(18,2), d boolean not null default false);
+
+-- 金额列：表名, 列前缀, 编号
+create function add_columns(t text, prefixes text, n integer, coltype text default 'numeric(18,2)') returns void as $$
+declare p text;
+begin
+  foreach p in array string_to_array(prefixes, ',') loop
+    for i in 1..n loop
+      execute format('alter table %I add column %I %s', t, p || i, coltype);
+    end loop;
+  end loop;
+end $$ language plpgsql;
+
+select add_columns('nspg_b_b000020', 'a,b,c,d,e,f,g,h,i,j,k,l', 9);
+select add_columns('nspg_b_b000030', 'a', 18);
+select add_columns('nspg_b_b000040', 'a', 14);
+select add_columns('nspg_b_b000050', 'a,b,c,d,e,f,g,h,i,j,k,l,m,n,o,p', 10);
+select add_columns('nspg_b_b000060', 'a,b,c,d,e,f,g,h,i,j,k,l,m,n,o', 10);
+select add_columns('nspg_b_b000090', 'a,b,c', 20);
+select add_columns('nspg_b_b000090', 'd', 19, 'varchar(2)');
+
+insert into sys_menu values
+  ('B000010', 'NSPG_B_B000010'), ('B000020', 'NSPG_B_B000020'), ('B000030', 'NSPG_B_B000030'),
+  ('B000031', 'NSPG_B_B000031'), ('B000040', 'NSPG_B_B000040'), ('B000041', 'NSPG_B_B000041'),
+  ('B000050', 'NSPG_B_B000050'), ('B000060', 'NSPG_B_B000060'), ('B000070', 'NSPG_B_B000070'),
+  ('B000090', 'NSPG_B_B000090'), ('B000091', 'NSPG_B_B000091');

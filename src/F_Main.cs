@@ -1,0 +1,61 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using IncomeTaxSYS;
+
+namespace WindowsApplication15
+{
+    /// <summary>
+    /// 主窗口：显示当前纳税人，每项业务一个按钮
+    /// </summary>
+    public class F_Main : Form
+    {
+        private FlowLayoutPanel panelMain;
+
+        public F_Main()
+        {
+            Text = "企业所得税年度申报 - " + SessionName.Nsrmc;
+            ClientSize = new Size(420, 330);
+            StartPosition = FormStartPosition.CenterScreen;
+            panelMain = new FlowLayoutPanel();
+            panelMain.Dock = DockStyle.Fill;
+            panelMain.FlowDirection = FlowDirection.TopDown;
+            panelMain.Padding = new Padding(20);
+            Controls.Add(panelMain);
+
+            AddLabel("纳税人名称：" + SessionName.Nsrmc);
+            AddLabel("纳税人识别号：" + SessionName.Nsrsbh);
+            AddLabel("申报年度：" + SessionName.Sbnd);
+            AddButton("导出关联业务往来报告表", btnReportB_Click);
+        }
+
+        private void AddLabel(string text)
+        {
+            Label label = new Label();
+            label.AutoSize = true;
+            label.Text = text;
+            label.Margin = new Padding(3, 3, 3, 9);
+            panelMain.Controls.Add(label);
+        }
+
+        private void AddButton(string text, EventHandler click)
+        {
+            Button button = new Button();
+            button.Size = new Size(360, 30);
+            button.Text = text;
+            button.Click += click;
+            panelMain.Controls.Add(button);
+        }
+
+        private void btnReportB_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "XML文件|*.xml";
+                dialog.FileName = "企业年度关联业务往来报告表.xml";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    MessageBox.Show(this, ReportToCtais.ReportB(dialog.FileName), Text);
+            }
+        }
+    }
+}
