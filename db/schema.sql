@@ -53,25 +53,67 @@ create table NSPG_B_B000091 (
   NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10), XH integer,
   a numeric(18,2), b numeric(18,2), c numeric(18,2), d boolean not null default false);
 
--- 金额列：表名, 列前缀, 编号
-create function add_columns(t text, prefixes text, n integer, coltype text default 'numeric(18,2)') returns void as $$
+-- 成组的列：表名, 列前缀, 起止编号
+create function add_columns(t text, prefixes text, first integer, last integer, coltype text default 'numeric(18,2)') returns void as $$
 declare p text;
 begin
   foreach p in array string_to_array(prefixes, ',') loop
-    for i in 1..n loop
+    for i in first..last loop
       execute format('alter table %I add column %I %s', t, p || i, coltype);
     end loop;
   end loop;
 end $$ language plpgsql;
 
-select add_columns('nspg_b_b000020', 'a,b,c,d,e,f,g,h,i,j,k,l', 9);
-select add_columns('nspg_b_b000030', 'a', 18);
-select add_columns('nspg_b_b000040', 'a', 14);
-select add_columns('nspg_b_b000050', 'a,b,c,d,e,f,g,h,i,j,k,l,m,n,o,p', 10);
-select add_columns('nspg_b_b000060', 'a,b,c,d,e,f,g,h,i,j,k,l,m,n,o', 10);
-select add_columns('nspg_b_b000090', 'a,b,c', 20);
-select add_columns('nspg_b_b000090', 'd', 19, 'varchar(2)');
+select add_columns('nspg_b_b000020', 'a,b,c,d,e,f,g,h,i,j,k,l', 1, 9);
+select add_columns('nspg_b_b000030', 'a', 1, 18);
+select add_columns('nspg_b_b000040', 'a', 1, 14);
+select add_columns('nspg_b_b000050', 'a,b,c,d,e,f,g,h,i,j,k,l,m,n,o,p', 1, 10);
+select add_columns('nspg_b_b000060', 'a,b,c,d,e,f,g,h,i,j,k,l,m,n,o', 1, 10);
+select add_columns('nspg_b_b000090', 'a,b,c', 1, 20);
+select add_columns('nspg_b_b000090', 'd', 1, 19, 'varchar(2)');
 
+-- 财务报表: 利润表等单行表 d 为上年、e 为本年; 资产负债表 B100022-B100026 每行一项
+do $$
+declare t text;
+begin
+  foreach t in array array['nspg_b_b100011', 'nspg_b_b100021', 'nspg_b_b100012', 'nspg_b_b100013', 'nspg_b_b100014',
+    'nspg_b_b100015', 'nspg_b_b100016', 'nspg_b_b100031', 'nspg_b_b100032', 'nspg_b_b100033', 'nspg_b_b100001',
+    'nspg_b_b100002', 'nspg_b_b100002_1', 'nspg_b_b100003'] loop
+    execute format('create table %I (NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10))', t);
+  end loop;
+  foreach t in array array['nspg_b_b100022', 'nspg_b_b100023', 'nspg_b_b100024', 'nspg_b_b100025', 'nspg_b_b100026'] loop
+    execute format('create table %I (NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10), xh integer)', t);
+    perform add_columns(t, 'd', 1, 4);
+  end loop;
+end $$;
+select add_columns('nspg_b_b100011', 'd,e', 1, 20);
+select add_columns('nspg_b_b100021', 'd,e', 1, 66);
+select add_columns('nspg_b_b100012', 'd,e', 1, 32);
+select add_columns('nspg_b_b100013', 'd,e', 1, 33);
+select add_columns('nspg_b_b100014', 'd,e', 1, 35);
+select add_columns('nspg_b_b100015', 'd,e', 1, 41);
+select add_columns('nspg_b_b100016', 'd,e', 1, 53);
+select add_columns('nspg_b_b100031', 'd,e', 1, 47);
+select add_columns('nspg_b_b100032', 'd,e', 1, 25);
+select add_columns('nspg_b_b100033', 'd,e', 1, 47);
+
+-- 年度申报表（B类）: d101 为行业类型
+select add_columns('nspg_b_b100001', 'd', 1, 9);
+select add_columns('nspg_b_b100001', 'd', 11, 17);
+alter table NSPG_B_B100001 add column d101 varchar(50);
+-- 分支机构所得税分配表: B100002_1 总机构, B100002 分支机构; s1 纳税人识别号, s2 名称
+alter table NSPG_B_B100002_1 add column s1 varchar(20), add column s2 varchar(200);
+select add_columns('nspg_b_b100002_1', 'd', 1, 4);
+alter table NSPG_B_B100002 add column s1 varchar(20), add column s2 varchar(200);
+select add_columns('nspg_b_b100002', 'd', 1, 5);
+select add_columns('nspg_b_b100003', 'd,e', 28, 28);
+select add_columns('nspg_b_b100003', 'd,e', 30, 31);
+
+insert into sys_menu values
+  ('B100001', 'NSPG_B_B100001'), ('B100002', 'NSPG_B_B100002'), ('B100003', 'NSPG_B_B100003'),
+  ('B100011', 'NSPG_B_B100011'), ('B100012', 'NSPG_B_B100012'), ('B100013', 'NSPG_B_B100013'),
+  ('B100014', 'NSPG_B_B100014'), ('B100015', 'NSPG_B_B100015'), ('B100016', 'NSPG_B_B100016'),
+  ('B100031', 'NSPG_B_B100031');
 insert into sys_menu values
   ('B000010', 'NSPG_B_B000010'), ('B000020', 'NSPG_B_B000020'), ('B000030', 'NSPG_B_B000030'),
   ('B000031', 'NSPG_B_B000031'), ('B000040', 'NSPG_B_B000040'), ('B000041', 'NSPG_B_B000041'),

@@ -27,6 +27,7 @@ namespace WindowsApplication15
             AddLabel("纳税人识别号：" + SessionName.Nsrsbh);
             AddLabel("申报年度：" + SessionName.Sbnd);
             AddButton("导出关联业务往来报告表", btnReportB_Click);
+            AddButton("导出财务报表", btnReportC_Click);
         }
 
         private void AddLabel(string text)
@@ -55,6 +56,19 @@ namespace WindowsApplication15
                 dialog.FileName = "企业年度关联业务往来报告表.xml";
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                     MessageBox.Show(this, ReportToCtais.ReportB(dialog.FileName), Text);
+            }
+        }
+
+        private void btnReportC_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    string fileName;
+                    string result = ReportToCtais.ReportC(dialog.SelectedPath, out fileName);
+                    MessageBox.Show(this, result + "\n" + fileName, Text);
+                }
             }
         }
     }

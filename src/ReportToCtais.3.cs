@@ -86,6 +86,27 @@ namespace IncomeTaxSYS
                         WriteC31("cwbbsydwsbxx", "SydwCwbbxx", string.Format("{0}\\taxML_2013CWBBSYDWNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
 
                     }
+                    //B100001 企业所得税年度纳税申报表（B类）
+                    if (dr["tablename"].ToString().ToLower().Contains("b100001"))
+                    {
+                        fileName = string.Format("taxML_2014QYSDSNDB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
+                        strTableName = string.Format("A100001");
+                        WriteB_B100001(string.Format("{0}\\taxML_2014QYSDSNDB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
+                    }
+                    //B100002 2014分支机构所得税分配表
+                    if (dr["tablename"].ToString().ToLower().Contains("b100002"))
+                    {
+                        fileName = string.Format("taxML_2014QYSDSFZJG_20141231_{0}_V10.xml", SessionName.Nsrsbh);
+                        strTableName = string.Format("A100002");
+                        WriteB_B100002(string.Format("{0}\\taxML_2014QYSDSFZJG_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
+                    }
+                    //B100003 分支机构所得税分配表（海南格式）
+                    if (dr["tablename"].ToString().ToLower().Contains("b100003"))
+                    {
+                        fileName = string.Format("taxML_2014QYSDSFZJGHN_20141231_{0}_V10.xml", SessionName.Nsrsbh);
+                        strTableName = string.Format("A100003");
+                        WriteB_B100003(string.Format("{0}\\taxML_2014QYSDSFZJGHN_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
+                    }
                 }
 
                 // This is also returned when no filled form matched and nothing was written.

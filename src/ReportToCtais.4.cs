@@ -158,7 +158,7 @@ namespace IncomeTaxSYS
                     }
                     // B100025 uses the short, unprefixed tags tblc, qmye and ncye. This pattern
                     // repeats in its income, cash-flow and equity sections.
-                    if (tableName2.Equals("NSPG_B_B100025"))
+                    else if (tableName2.Equals("NSPG_B_B100025"))
                     {
                         XmlElement node041 = xmldoc.CreateElement("tblc");
                         node041.InnerXml = string.Format("{0}", j.ToString());
@@ -254,7 +254,7 @@ namespace IncomeTaxSYS
                             node043.InnerXml = string.Format("{0}", dsIncomeAsset.Tables[0].Rows[i]["d4"].ToString());
                             nodeReportAsset_TbData.AppendChild(node043);
                         }
-                        if (tableName2.Equals("NSPG_B_B100025"))
+                        else if (tableName2.Equals("NSPG_B_B100025"))
                         {
                             XmlElement node041 = xmldoc.CreateElement("tblc");
                             node041.InnerXml = string.Format("{0}", j.ToString());

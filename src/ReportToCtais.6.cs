@@ -38,7 +38,7 @@ namespace IncomeTaxSYS
             // by LoadXml at the end.
             rootA.SetAttribute("xmlns", "http://www.chinatax.gov.cn/dataspec/");
             rootA.SetAttribute("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
-            rootA.SetAttribute("xsi:type", "slSbbtjQysdsFzjg2014NdRequest");
+            rootA.SetAttribute("type", "http://www.w3.org/2001/XMLSchema-instance", "slSbbtjQysdsFzjg2014NdRequest");
             rootA.SetAttribute("cnName", "String");
             rootA.SetAttribute("name", "slSbbtjQysdsFzjg2014NdRequest");
             rootA.SetAttribute("version", "SW5001-2006");
