@@ -7,6 +7,9 @@ create operator + (leftarg = text, rightarg = text, function = textcat);
 create table sys_menu (code varchar(20), tablename varchar(50));
 create table sys_table (code varchar(20), tablename varchar(50), needfill varchar(2), nsrsbh varchar(20), PID integer, isfill varchar(2));
 
+-- 填报说明
+create table sys_explain (tablename varchar(50), fieldname varchar(50), explain text);
+
 -- 国家(地区)
 create table Country (GJ_DM varchar(3), GJ_JC varchar(50));
 insert into Country values
@@ -109,6 +112,32 @@ select add_columns('nspg_b_b100002', 'd', 1, 5);
 select add_columns('nspg_b_b100003', 'd,e', 28, 28);
 select add_columns('nspg_b_b100003', 'd,e', 30, 31);
 
+-- A105081 固定资产加速折旧、扣除明细表: 每个数据控件一列
+create table NSPG_A_A105081 (
+  NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10),
+  R01NSRSBH varchar(20), R01SBQQ varchar(10), R01SBQZ varchar(10), R01CZRQ varchar(10));
+do $$
+begin
+  for r in 1..13 loop
+    perform add_columns('nspg_a_a105081', 'r' || lpad(r::text, 2, '0') || 'd', 1, 20);
+  end loop;
+  for d in 1..20 loop
+    insert into sys_explain values
+      ('NSPG_A_A105081', 'R01D' || d, format('第1行第%s列 = 第2至%s行第%s列之和', d, case when d < 16 then 7 else 8 end, d)),
+      ('NSPG_A_A105081', 'R09D' || d, format('第9行第%s列 = 第10行 + 第12行', d)),
+      ('NSPG_A_A105081', 'R13D' || d, format('第13行第%s列 = 第1行%s + 第9行', d, case when d < 16 then ' + 第8行' else '' end));
+  end loop;
+  for r in 2..12 loop
+    continue when r = 9;
+    insert into sys_explain values
+      ('NSPG_A_A105081', format('R%sD16', lpad(r::text, 2, '0')), format('第%s行第16列 = 第1、4、7、10、13列之和', r)),
+      ('NSPG_A_A105081', format('R%sD18', lpad(r::text, 2, '0')), format('第%s行第18列 = 第2、5、8、11、14列之和，第17列须小于第18列', r)),
+      ('NSPG_A_A105081', format('R%sD20', lpad(r::text, 2, '0')), format('第%s行第20列 = 第3、6、9、12、15列之和，第19列须小于第20列', r));
+  end loop;
+end $$;
+
+insert into sys_menu values
+  ('A105081', 'NSPG_A_A105081');
 insert into sys_menu values
   ('B100001', 'NSPG_B_B100001'), ('B100002', 'NSPG_B_B100002'), ('B100003', 'NSPG_B_B100003'),
   ('B100011', 'NSPG_B_B100011'), ('B100012', 'NSPG_B_B100012'), ('B100013', 'NSPG_B_B100013'),

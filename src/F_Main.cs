@@ -26,6 +26,7 @@ namespace WindowsApplication15
             AddLabel("纳税人名称：" + SessionName.Nsrmc);
             AddLabel("纳税人识别号：" + SessionName.Nsrsbh);
             AddLabel("申报年度：" + SessionName.Sbnd);
+            AddButton("A105081 固定资产加速折旧、扣除明细表", delegate { ShowReport(new IncomeTaxSYS.ReportA.F_A105081()); });
             AddButton("导出关联业务往来报告表", btnReportB_Click);
             AddButton("导出财务报表", btnReportC_Click);
         }
@@ -46,6 +47,12 @@ namespace WindowsApplication15
             button.Text = text;
             button.Click += click;
             panelMain.Controls.Add(button);
+        }
+
+        private void ShowReport(Form report)
+        {
+            report.ShowDialog(this);
+            report.Dispose();
         }
 
         private void btnReportB_Click(object sender, EventArgs e)

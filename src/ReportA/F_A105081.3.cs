@@ -831,6 +831,7 @@ namespace IncomeTaxSYS.ReportA
 			this.x_edtR12D14.Click += new EventHandler(this.x_edtA1_Click);
 			this.x_edtR12D14.Leave += new EventHandler(this.x_edtA1_Leave);
 			this.x_edtR12D14.KeyPress += new KeyPressEventHandler(this.x_edtA1_KeyPress);
+			this.x_edtR12D14.Enter += new EventHandler(this.x_edtA1_Enter);
 			this.x_edtR08D14.BorderStyle = BorderStyle.FixedSingle;
 			this.x_edtR08D14.Font = new Font("宋体", 14.25F);
 			this.x_edtR08D14.Location = new Point(1680, 412);

@@ -7,7 +7,6 @@ namespace IncomeTaxSYS.ReportA
 {
     public partial class F_A105081 : Form
     {
-        private System.ComponentModel.IContainer components = null;
         DataTable dt = new DataTable();
         String sTableName = "NSPG_A_A105081";
         Boolean bChange = false;
@@ -102,8 +101,8 @@ namespace IncomeTaxSYS.ReportA
                 }
                 string sCond, sCb;
                 Control txtTemp, txtTempCb;
-                sCond = "x_edtR0" + i.ToString() + "D3";
-                sCb = "x_edtR0" + i.ToString() + "D2";
+                sCond = "x_edtR" + i.ToString("00") + "D3";
+                sCb = "x_edtR" + i.ToString("00") + "D2";
                 // Each pair is found by scanning the panel's controls by name. If either name is
                 // not present, that rule is not applied for this row.
                 foreach (Control Searchctrl in panel33.Controls)
@@ -130,8 +129,8 @@ namespace IncomeTaxSYS.ReportA
                     }
                 }
 
-                sCb = "x_edtR0" + i.ToString() + "D5";
-                sCond = "x_edtR0" + i.ToString() + "D6";
+                sCb = "x_edtR" + i.ToString("00") + "D5";
+                sCond = "x_edtR" + i.ToString("00") + "D6";
                 foreach (Control Searchctrl in panel33.Controls)
                 {
                     txtTemp = Searchctrl;
@@ -153,8 +152,8 @@ namespace IncomeTaxSYS.ReportA
                     }
                 }
 
-                sCb = "x_edtR0" + i.ToString() + "D8";
-                sCond = "x_edtR0" + i.ToString() + "D9";
+                sCb = "x_edtR" + i.ToString("00") + "D8";
+                sCond = "x_edtR" + i.ToString("00") + "D9";
                 foreach (Control Searchctrl in panel33.Controls)
                 {
                     txtTemp = Searchctrl;
@@ -176,8 +175,8 @@ namespace IncomeTaxSYS.ReportA
                     }
                 }
 
-                sCb = "x_edtR0" + i.ToString() + "D11";
-                sCond = "x_edtR0" + i.ToString() + "D12";
+                sCb = "x_edtR" + i.ToString("00") + "D11";
+                sCond = "x_edtR" + i.ToString("00") + "D12";
                 foreach (Control Searchctrl in panel33.Controls)
                 {
                     txtTemp = Searchctrl;
@@ -199,8 +198,8 @@ namespace IncomeTaxSYS.ReportA
                     }
                 }
 
-                sCb = "x_edtR0" + i.ToString() + "D14";
-                sCond = "x_edtR0" + i.ToString() + "D15";
+                sCb = "x_edtR" + i.ToString("00") + "D14";
+                sCond = "x_edtR" + i.ToString("00") + "D15";
                 foreach (Control Searchctrl in panel33.Controls)
                 {
                     txtTemp = Searchctrl;
@@ -222,8 +221,8 @@ namespace IncomeTaxSYS.ReportA
                     }
                 }
 
-                sCb = "x_edtR0" + i.ToString() + "D17";
-                sCond = "x_edtR0" + i.ToString() + "D18";
+                sCb = "x_edtR" + i.ToString("00") + "D17";
+                sCond = "x_edtR" + i.ToString("00") + "D18";
                 foreach (Control Searchctrl in panel33.Controls)
                 {
                     txtTemp = Searchctrl;
@@ -260,8 +259,8 @@ namespace IncomeTaxSYS.ReportA
                     }
                 }
 
-                sCb = "x_edtR0" + i.ToString() + "D19";
-                sCond = "x_edtR0" + i.ToString() + "D20";
+                sCb = "x_edtR" + i.ToString("00") + "D19";
+                sCond = "x_edtR" + i.ToString("00") + "D20";
                 foreach (Control Searchctrl in panel33.Controls)
                 {
                     txtTemp = Searchctrl;

@@ -1,4 +1,3 @@
-using IncomeTaxSYS.BLL;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
