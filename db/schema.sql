@@ -17,6 +17,13 @@ insert into Country values
   ('344', '香港'), ('392', '日本'), ('410', '韩国'), ('446', '澳门'), ('528', '荷兰'),
   ('702', '新加坡'), ('756', '瑞士'), ('826', '英国'), ('840', '美国');
 
+-- A000000 基础信息表: 投资方 a-e 的名称(1)、投资比例%(5)、国家(地区)(6)
+create table NSPG_A_A000000 (
+  NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10),
+  ga1 varchar(200), ga5 numeric(18,2), ga6 varchar(60), gb1 varchar(200), gb5 numeric(18,2), gb6 varchar(60),
+  gc1 varchar(200), gc5 numeric(18,2), gc6 varchar(60), gd1 varchar(200), gd5 numeric(18,2), gd6 varchar(60),
+  ge1 varchar(200), ge5 numeric(18,2), ge6 varchar(60));
+
 -- 表一 关联关系表
 create table NSPG_B_B000010 (
   NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10), XH integer,
@@ -137,7 +144,7 @@ begin
 end $$;
 
 insert into sys_menu values
-  ('A105081', 'NSPG_A_A105081');
+  ('A000000', 'NSPG_A_A000000'), ('A105081', 'NSPG_A_A105081');
 insert into sys_menu values
   ('B100001', 'NSPG_B_B100001'), ('B100002', 'NSPG_B_B100002'), ('B100003', 'NSPG_B_B100003'),
   ('B100011', 'NSPG_B_B100011'), ('B100012', 'NSPG_B_B100012'), ('B100013', 'NSPG_B_B100013'),

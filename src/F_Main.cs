@@ -27,6 +27,7 @@ namespace WindowsApplication15
             AddLabel("纳税人识别号：" + SessionName.Nsrsbh);
             AddLabel("申报年度：" + SessionName.Sbnd);
             AddButton("A105081 固定资产加速折旧、扣除明细表", delegate { ShowReport(new IncomeTaxSYS.ReportA.F_A105081()); });
+            AddButton("B000010 关联关系表", delegate { ShowReport(new IncomeTaxSYS.ReportA.F_B000010()); });
             AddButton("导出关联业务往来报告表", btnReportB_Click);
             AddButton("导出财务报表", btnReportC_Click);
         }

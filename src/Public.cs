@@ -195,5 +195,59 @@ namespace IncomeTaxSYS
             DataBaseCmd.OpenSQLds(ds, "select explain from sys_explain where tablename = @p0 and fieldname = @p1", tableName, ((Control)sender).Name.Substring(5));
             rtb.Text = ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][0].ToString() : "";
         }
+
+        /// <summary>
+        /// 按 keyColumn 逐行更新 gv 中绑定的各列
+        /// </summary>
+        public static void SaveDataGridView(DataGridView gv, string tableName, string keyColumn)
+        {
+            foreach (DataGridViewRow row in gv.Rows)
+            {
+                List<object> values = new List<object>();
+                List<string> sets = new List<string>();
+                object key = null;
+                foreach (DataGridViewColumn column in gv.Columns)
+                {
+                    if (string.IsNullOrEmpty(column.DataPropertyName))
+                        continue;
+                    if (column.DataPropertyName.Equals(keyColumn, StringComparison.OrdinalIgnoreCase))
+                    {
+                        key = row.Cells[column.Index].Value;
+                        continue;
+                    }
+                    sets.Add(column.DataPropertyName + " = @p" + values.Count);
+                    values.Add(row.Cells[column.Index].Value);
+                }
+                values.Add(key);
+                values.Add(SessionName.Nsrsbh);
+                values.Add(PID);
+                values.Add(SessionName.Sbnd);
+                DataBaseCmd.ExecSQL(string.Format("update {0} set {1} where {2} = @p{3} and NSRSBH = @p{4} and PID = @p{5} and NIANDU = @p{6}",
+                    tableName, string.Join(", ", sets), keyColumn, values.Count - 4, values.Count - 3, values.Count - 2, values.Count - 1), values.ToArray());
+            }
+        }
+
+        /// <summary>
+        /// 新增末行的序号：当前纳税人已有的行数 + 1
+        /// </summary>
+        public static string GetMaxXH(string tableName)
+        {
+            DataSet ds = new DataSet();
+            DataBaseCmd.OpenSQLds(ds, "select count(*) from " + tableName + " where NSRSBH = @p0 and NIANDU = @p1 and PID = @p2", SessionName.Nsrsbh, SessionName.Sbnd, PID);
+            return (Convert.ToInt32(ds.Tables[0].Rows[0][0]) + 1).ToString();
+        }
+
+        /// <summary>
+        /// 含全角字符时返回 true
+        /// </summary>
+        public static bool IsDBC(string s)
+        {
+            foreach (char c in s)
+            {
+                if (c == '\u3000' || (c >= '\uFF01' && c <= '\uFF5E'))
+                    return true;
+            }
+            return false;
+        }
     }
 }

@@ -22,6 +22,19 @@ namespace IncomeTaxSYS.ReportP
             Document = new PrintDocument();
             Document.BeginPrint += Document_BeginPrint;
             Document.PrintPage += Document_PrintPage;
+            // Mono's preview toolbar leaves its print button (the first) empty: print from it here.
+            foreach (Control control in Controls)
+            {
+                if (control is ToolBar)
+                    ((ToolBar)control).ButtonClick += delegate(object sender, ToolBarButtonClickEventArgs e)
+                    {
+                        if (((ToolBar)sender).Buttons.IndexOf(e.Button) == 0)
+                        {
+                            Document.PrintController = new StandardPrintController();
+                            Document.Print();
+                        }
+                    };
+            }
         }
 
         protected override void OnLoad(EventArgs e)

@@ -1,5 +1,7 @@
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using IncomeTaxSYS.ReportA;
+using IncomeTaxSYS.ReportP;
 using Xunit;
 
 namespace IncomeTaxSYS.Tests
@@ -84,6 +86,43 @@ namespace IncomeTaxSYS.Tests
                 Assert.False(((TextBox)Box(form, "x_edtR02D1")).ReadOnly);
                 Assert.True(Box(form, "btnSave").Enabled);
             }
+        }
+
+        [Fact]
+        public void Print_PreviewsTheStoredRowPaged()
+        {
+            TestSession.Start("TA5", "NSPG_A_A105081");
+            TestSession.Insert("NSPG_A_A105081", "R02D1", 1000m);
+            string table = null;
+            int pages = 0;
+            using (F_A105081 form = new F_A105081())
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        F_Print preview = open as F_Print;
+                        if (preview != null && preview.Visible)
+                        {
+                            timer.Stop();
+                            table = preview.sTableName;
+                            PreviewPrintController controller = new PreviewPrintController();
+                            preview.Document.PrintController = controller;
+                            preview.Document.Print();
+                            pages = controller.GetPreviewPageInfo().Length;
+                            preview.Close();
+                            return;
+                        }
+                    }
+                };
+                form.Show();
+                timer.Start();
+                ((Button)Box(form, "btnPrint")).PerformClick();
+            }
+            Assert.Equal("NSPG_A_A105081", table);
+            Assert.True(pages > 1);
         }
     }
 }

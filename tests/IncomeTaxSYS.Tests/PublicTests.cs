@@ -31,6 +31,9 @@ namespace IncomeTaxSYS.Tests
             box.Text = "1234.5";
             Public.FormatDigital(box, null);
             Assert.Equal("1,234.50", box.Text);
+
+            Assert.True(Public.IsDBC("440300１23"));
+            Assert.False(Public.IsDBC("440300123"));
         }
     }
 }
