@@ -143,8 +143,17 @@ begin
   end loop;
 end $$;
 
+-- A107020 所得减免优惠明细表: 每个数据控件一列
+create table NSPG_A_A107020 (NSRSBH varchar(20), PID integer, NIANDU varchar(4), SBQQ varchar(10), SBQZ varchar(10));
+select add_columns('nspg_a_a107020', 'r01d,r02d,r03d,r04d,r05d,r06d,r07d', 1, 9);
+select add_columns('nspg_a_a107020', 'r01d,r02d,r03d,r04d,r05d,r06d', 10, 10);
+select add_columns('nspg_a_a107020', 'r01d,r02d,r03d,r04d,r05d,r06d,r07d', 11, 32);
+select add_columns('nspg_a_a107020', 'r01d,r02d,r03d,r04d,r06d,r07d', 33, 33);
+select add_columns('nspg_a_a107020', 'r07d', 34, 35);
+select add_columns('nspg_a_a107020', 'r01d,r02d,r03d,r04d,r05d,r06d,r07d', 36, 40);
+
 insert into sys_menu values
-  ('A000000', 'NSPG_A_A000000'), ('A105081', 'NSPG_A_A105081');
+  ('A000000', 'NSPG_A_A000000'), ('A105081', 'NSPG_A_A105081'), ('A107020', 'NSPG_A_A107020');
 insert into sys_menu values
   ('B100001', 'NSPG_B_B100001'), ('B100002', 'NSPG_B_B100002'), ('B100003', 'NSPG_B_B100003'),
   ('B100011', 'NSPG_B_B100011'), ('B100012', 'NSPG_B_B100012'), ('B100013', 'NSPG_B_B100013'),

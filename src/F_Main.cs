@@ -15,7 +15,7 @@ namespace WindowsApplication15
         public F_Main()
         {
             Text = "企业所得税年度申报 - " + SessionName.Nsrmc;
-            ClientSize = new Size(420, 330);
+            ClientSize = new Size(420, 360);
             StartPosition = FormStartPosition.CenterScreen;
             panelMain = new FlowLayoutPanel();
             panelMain.Dock = DockStyle.Fill;
@@ -27,6 +27,7 @@ namespace WindowsApplication15
             AddLabel("纳税人识别号：" + SessionName.Nsrsbh);
             AddLabel("申报年度：" + SessionName.Sbnd);
             AddButton("A105081 固定资产加速折旧、扣除明细表", delegate { ShowReport(new IncomeTaxSYS.ReportA.F_A105081()); });
+            AddButton("A107020 所得减免优惠明细表", delegate { ShowReport(new IncomeTaxSYS.ReportA.F_A107020()); });
             AddButton("B000010 关联关系表", delegate { ShowReport(new IncomeTaxSYS.ReportA.F_B000010()); });
             AddButton("导出关联业务往来报告表", btnReportB_Click);
             AddButton("导出财务报表", btnReportC_Click);
