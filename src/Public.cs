@@ -16,11 +16,16 @@ namespace IncomeTaxSYS
             List<Control> controls = new List<Control>();
             foreach (Control control in container.Controls)
             {
-                if (control.Name.StartsWith("x_edt") || control.Name.StartsWith("X_dat"))
+                if (IsDataControl(control))
                     controls.Add(control);
                 controls.AddRange(DataControls(control));
             }
             return controls;
+        }
+
+        private static bool IsDataControl(Control control)
+        {
+            return control.Name.StartsWith("x_edt") || control.Name.StartsWith("X_dat");
         }
 
         private static bool IsMoney(object control)
@@ -114,20 +119,16 @@ namespace IncomeTaxSYS
             DataSet ds = new DataSet();
             DataBaseCmd.OpenSQLds(ds, "select needfill from sys_table where code = @p0 and nsrsbh = @p1 and PID = @p2 and needfill = '2'",
                 form.Name.Replace("F_", ""), SessionName.Nsrsbh, PID);
-            if (ds.Tables[0].Rows.Count == 0)
-                return;
-            foreach (Control control in DataControls(form))
-            {
-                if (control is TextBoxBase)
-                    ((TextBoxBase)control).ReadOnly = true;
-            }
-            ReadOnly(form);
+            if (ds.Tables[0].Rows.Count > 0)
+                ReadOnly(form);
         }
 
         private static void ReadOnly(Control container)
         {
             foreach (Control control in container.Controls)
             {
+                if (control is TextBoxBase && IsDataControl(control))
+                    ((TextBoxBase)control).ReadOnly = true;
                 if (control is DataGridView)
                     ((DataGridView)control).ReadOnly = true;
                 if (control.Name == "btnSave" || control.Name == "btnAdd" || control.Name == "btnDelete")
