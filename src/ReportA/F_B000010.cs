@@ -101,7 +101,8 @@ namespace IncomeTaxSYS.ReportA
 
                 for (int i = 0; i < dsNew.Tables[0].Rows.Count; i++)
                 {
-                    DataBaseCmd.ExecSQL(string.Format("update {0} set XH = {1} where XH = {2} and PID = {3}", sTableName, i + 1, dsNew.Tables[0].Rows[i]["XH"].ToString(), SessionName.PID));
+                    DataBaseCmd.ExecSQL(string.Format("update {0} set XH = {1} where XH = {2} and PID = {3} and NSRSBH = @p0 and NIANDU = @p1 and coalesce(glfmc, '') = @p2", sTableName, i + 1, dsNew.Tables[0].Rows[i]["XH"].ToString(), SessionName.PID),
+                        SessionName.Nsrsbh, SessionName.Sbnd, dsNew.Tables[0].Rows[i]["glfmc"].ToString());
                 }
 
                 gvListInfo.AutoGenerateColumns = false;
@@ -166,10 +167,10 @@ namespace IncomeTaxSYS.ReportA
                     for (int i = 0; i < gvListInfo.Rows.Count; i++)
                     {
                         //新保存的纳税人数据
-                        sSQL = "select * from  " + sTableName + " where glfmc = '" + SqlText(gvListInfo.Rows[i].Cells[1].Value.ToString()) + "'";
+                        sSQL = "select * from  " + sTableName + " where glfmc = '" + SqlText(gvListInfo.Rows[i].Cells[1].Value.ToString()) + "' and NSRSBH = @p0 and NIANDU = @p1 and PID = @p2";
 
                         DataSet dsTemp = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsTemp, sSQL);
+                        DataBaseCmd.OpenSQLds(dsTemp, sSQL, SessionName.Nsrsbh, SessionName.Sbnd, int.Parse(SessionName.PID));
 
                         //修改
                         if (dsTemp.Tables[0].Rows.Count > 0)
@@ -301,10 +302,10 @@ namespace IncomeTaxSYS.ReportA
                     for (int i = 0; i < gvListInfo.Rows.Count; i++)
                     {
                         //新保存的纳税人数据
-                        sSQL = "select * from  " + sTableName + " where glfmc = '" + SqlText(gvListInfo.Rows[i].Cells[1].Value.ToString()) + "'";
+                        sSQL = "select * from  " + sTableName + " where glfmc = '" + SqlText(gvListInfo.Rows[i].Cells[1].Value.ToString()) + "' and NSRSBH = @p0 and NIANDU = @p1 and PID = @p2";
 
                         DataSet dsTemp = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsTemp, sSQL);
+                        DataBaseCmd.OpenSQLds(dsTemp, sSQL, SessionName.Nsrsbh, SessionName.Sbnd, int.Parse(SessionName.PID));
 
                         //修改
                         if (dsTemp.Tables[0].Rows.Count > 0)

@@ -82,6 +82,48 @@ namespace IncomeTaxSYS.Tests
         }
 
         [Fact]
+        public void Save_PartyAlsoNamedByAnotherTaxpayer_IsStored()
+        {
+            TestSession.Start("TB6X", Tables);
+            InsertParty(1, "共同母公司TB6");
+            TestSession.Start("TB6", Tables);
+            using (MessageBoxAnswers answers = new MessageBoxAnswers(DialogResult.No))
+            using (F_B000010 form = new F_B000010())
+            {
+                form.Show();
+                Fill(Grid(form).Rows[0], "共同母公司TB6", 6);
+                Click(form, "btnSave");
+                Assert.Equal("保存成功！", answers.Texts[answers.Texts.Count - 1]);
+            }
+            Assert.Equal(1, Count("select * from NSPG_B_B000010 where NSRSBH = 'TB6' and glfmc = '共同母公司TB6'"));
+        }
+
+        [Fact]
+        public void Open_RenumbersFromZeroWithoutMergingOrTouchingOtherTaxpayers()
+        {
+            TestSession.Start("TB7X", Tables);
+            InsertParty(1, "丑方TB7X");
+            InsertParty(2, "寅方TB7X");
+            TestSession.Start("TB7", Tables);
+            InsertParty(0, "卯方TB7");
+            InsertParty(1, "辰方TB7");
+            InsertParty(2, "巳方TB7");
+            using (new MessageBoxAnswers())
+            using (F_B000010 form = new F_B000010())
+            {
+                DataGridView grid = Grid(form);
+                Assert.Equal(3, grid.Rows.Count);
+                for (int i = 0; i < 3; i++)
+                {
+                    Assert.Equal(i + 1, grid.Rows[i].Cells[0].Value);
+                    Assert.Equal(new[] { "卯方TB7", "辰方TB7", "巳方TB7" }[i], grid.Rows[i].Cells[1].Value);
+                }
+            }
+            Assert.Equal(1, Count("select * from NSPG_B_B000010 where NSRSBH = 'TB7X' and XH = 1 and glfmc = '丑方TB7X'"));
+            Assert.Equal(1, Count("select * from NSPG_B_B000010 where NSRSBH = 'TB7X' and XH = 2 and glfmc = '寅方TB7X'"));
+        }
+
+        [Fact]
         public void Rename_PartyUsedInTable3_ClearsAfterYesKeepsAfterNo()
         {
             TestSession.Start("TB3", Tables);
