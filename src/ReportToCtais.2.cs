@@ -65,12 +65,12 @@ namespace IncomeTaxSYS
                     publicHead.AppendChild(nsrsbh);
 
                     XmlElement nsrmc = doc.CreateElement("nsrmc");
-                    nsrmc.InnerXml = string.Format("{0}", SessionName.Nsrmc);
+                    nsrmc.InnerText = string.Format("{0}", SessionName.Nsrmc);
                     publicHead.AppendChild(nsrmc);
 
                     XmlElement tbrq = doc.CreateElement("tbrq");
-                    // tbrq is always the fixed text 20150101, independent of the session period.
-                    tbrq.InnerXml = string.Format("{0}", "20150101");
+                    // The fill date is the export date, not the reporting period.
+                    tbrq.InnerXml = DateTime.Now.ToString("yyyyMMdd");
                     publicHead.AppendChild(tbrq);
 
                     XmlElement sssq = doc.CreateElement("sssq");
@@ -154,7 +154,7 @@ namespace IncomeTaxSYS
                     fm.AppendChild(ssnd);
 
                     XmlElement nsrmc = doc.CreateElement("nsrmc");
-                    nsrmc.InnerXml = SessionName.Nsrmc;
+                    nsrmc.InnerText = SessionName.Nsrmc;
                     fm.AppendChild(nsrmc);
 
                     XmlElement nsrsbh = doc.CreateElement("nsrsbh");
@@ -222,12 +222,11 @@ namespace IncomeTaxSYS
                     {
                         XmlElement fb1Mxxx = doc.CreateElement("fb1Mxxx");
 
-                        // InnerXml parses its value as markup rather than as plain text. A stored
-                        // name holding '<' or '&' therefore either becomes child nodes or raises
-                        // an XmlException, and the catch then ends the export under this table's
-                        // name. Every value copied from the database below is assigned the same
-                        // way.
-                        XmlElement glfmc = doc.CreateElement("glfmc"); glfmc.InnerXml = drB000010["glfmc"].ToString(); fb1Mxxx.AppendChild(glfmc);
+                        // InnerXml parses its value as markup rather than as plain text, so the
+                        // names, addresses and remarks copied from the database below are set
+                        // through InnerText, which escapes a '<' or '&' in them. Codes and amounts
+                        // keep InnerXml.
+                        XmlElement glfmc = doc.CreateElement("glfmc"); glfmc.InnerText = drB000010["glfmc"].ToString(); fb1Mxxx.AppendChild(glfmc);
                         // The gllsh column is written as the related party's nsrsbh.
                         XmlElement nsrsbh1 = doc.CreateElement("nsrsbh"); nsrsbh1.InnerXml = drB000010["gllsh"].ToString(); fb1Mxxx.AppendChild(nsrsbh1);
                         // dqdm is stored as "code-name". For example, "156-中国" gives gjdqDm 156
@@ -237,8 +236,8 @@ namespace IncomeTaxSYS
                         // the reverse of the order used in the detail rows further down.
                         XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = drB000010["dqdm"].ToString().Split('-')[1]; fb1Mxxx.AppendChild(gjdqMc);
                         XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = drB000010["dqdm"].ToString().Split('-')[0]; fb1Mxxx.AppendChild(gjdqDm);
-                        XmlElement dz = doc.CreateElement("dz"); dz.InnerXml = drB000010["dz"].ToString(); fb1Mxxx.AppendChild(dz);
-                        XmlElement fddbr1 = doc.CreateElement("fddbr"); fddbr1.InnerXml = drB000010["fddbr"].ToString(); fb1Mxxx.AppendChild(fddbr1);
+                        XmlElement dz = doc.CreateElement("dz"); dz.InnerText = drB000010["dz"].ToString(); fb1Mxxx.AppendChild(dz);
+                        XmlElement fddbr1 = doc.CreateElement("fddbr"); fddbr1.InnerText = drB000010["fddbr"].ToString(); fb1Mxxx.AppendChild(fddbr1);
                         // Flags A to H are tested independently, so one row can carry several
                         // glgxlx elements, always in code order 01 to 08. A flag counts as set
                         // only when its text is "true" in any letter case; DBNull gives empty text
@@ -452,7 +451,7 @@ namespace IncomeTaxSYS
                         {
                             XmlElement jwglxx = doc.CreateElement("jwglxx"); jwxsdxjy.AppendChild(jwglxx);
 
-                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerXml = dr["glfmc"].ToString(); jwglxx.AppendChild(jwglfmc);
+                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerText = dr["glfmc"].ToString(); jwglxx.AppendChild(jwglfmc);
                             XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; jwglxx.AppendChild(gjdqDm);
                             XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; jwglxx.AppendChild(gjdqMc);
 
@@ -461,7 +460,7 @@ namespace IncomeTaxSYS
                             // djfs: a djfs starting with 2 gives 02. An empty djfs makes Substring
                             // throw ArgumentOutOfRangeException, reported as this section.
                             XmlElement djff = doc.CreateElement("djff"); djff.InnerXml = "0" + dr["djfs"].ToString().Substring(0, 1); jwglxx.AppendChild(djff);
-                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerXml = dr["beizhu"].ToString(); jwglxx.AppendChild(beizhu);
+                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerText = dr["beizhu"].ToString(); jwglxx.AppendChild(beizhu);
                         }
 
                         dsB000030 = new DataSet();
@@ -472,14 +471,14 @@ namespace IncomeTaxSYS
 
                             // Non-related rows use the same jwglfmc element name for the
                             // counterparty.
-                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerXml = dr["glfmc"].ToString(); jwfglxx.AppendChild(jwglfmc);
+                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerText = dr["glfmc"].ToString(); jwfglxx.AppendChild(jwglfmc);
                             XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; jwfglxx.AppendChild(gjdqDm);
                             XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; jwfglxx.AppendChild(gjdqMc);
 
                             XmlElement jyje = doc.CreateElement("jyje"); jyje.InnerXml = dr["jyje"].ToString(); jwfglxx.AppendChild(jyje);
                             // For non-related rows, djff is written empty whatever djfs holds.
                             XmlElement djff = doc.CreateElement("djff"); djff.InnerXml = string.Empty; jwfglxx.AppendChild(djff);
-                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerXml = dr["beizhu"].ToString(); jwfglxx.AppendChild(beizhu);
+                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerText = dr["beizhu"].ToString(); jwfglxx.AppendChild(beizhu);
                         }
                         // jwcgdxjy repeats the related-then-non-related pattern for the 1进口 rows.
                         XmlElement jwcgdxjy = doc.CreateElement("jwcgdxjy"); fb3.AppendChild(jwcgdxjy);
@@ -490,13 +489,13 @@ namespace IncomeTaxSYS
                         {
                             XmlElement jwglxx = doc.CreateElement("jwglxx"); jwcgdxjy.AppendChild(jwglxx);
 
-                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerXml = dr["glfmc"].ToString(); jwglxx.AppendChild(jwglfmc);
+                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerText = dr["glfmc"].ToString(); jwglxx.AppendChild(jwglfmc);
                             XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; jwglxx.AppendChild(gjdqDm);
                             XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; jwglxx.AppendChild(gjdqMc);
 
                             XmlElement jyje = doc.CreateElement("jyje"); jyje.InnerXml = dr["jyje"].ToString(); jwglxx.AppendChild(jyje);
                             XmlElement djff = doc.CreateElement("djff"); djff.InnerXml = "0" + dr["djfs"].ToString().Substring(0, 1); jwglxx.AppendChild(djff);
-                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerXml = dr["beizhu"].ToString(); jwglxx.AppendChild(beizhu);
+                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerText = dr["beizhu"].ToString(); jwglxx.AppendChild(beizhu);
                         }
 
                         dsB000030 = new DataSet();
@@ -505,13 +504,13 @@ namespace IncomeTaxSYS
                         {
                             XmlElement jwfglxx = doc.CreateElement("jwfglxx"); jwcgdxjy.AppendChild(jwfglxx);
 
-                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerXml = dr["glfmc"].ToString(); jwfglxx.AppendChild(jwglfmc);
+                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerText = dr["glfmc"].ToString(); jwfglxx.AppendChild(jwglfmc);
                             XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; jwfglxx.AppendChild(gjdqDm);
                             XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; jwfglxx.AppendChild(gjdqMc);
 
                             XmlElement jyje = doc.CreateElement("jyje"); jyje.InnerXml = dr["jyje"].ToString(); jwfglxx.AppendChild(jyje);
                             XmlElement djff = doc.CreateElement("djff"); djff.InnerXml = string.Empty; jwfglxx.AppendChild(djff);
-                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerXml = dr["beizhu"].ToString(); jwfglxx.AppendChild(beizhu);
+                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerText = dr["beizhu"].ToString(); jwfglxx.AppendChild(beizhu);
                         }
                     }
                     #endregion
@@ -553,13 +552,13 @@ namespace IncomeTaxSYS
                         {
                             XmlElement jwglxx = doc.CreateElement("jwglxx"); jwlwsrJydxjjy.AppendChild(jwglxx);
 
-                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerXml = dr["glfmc"].ToString(); jwglxx.AppendChild(jwglfmc);
+                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerText = dr["glfmc"].ToString(); jwglxx.AppendChild(jwglfmc);
                             XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; jwglxx.AppendChild(gjdqDm);
                             XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; jwglxx.AppendChild(gjdqMc);
 
                             XmlElement jyje = doc.CreateElement("jyje"); jyje.InnerXml = dr["jyje"].ToString(); jwglxx.AppendChild(jyje);
                             XmlElement djff = doc.CreateElement("djff"); djff.InnerXml = "0" + dr["djfs"].ToString().Substring(0, 1); jwglxx.AppendChild(djff);
-                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerXml = dr["beizhu"].ToString(); jwglxx.AppendChild(beizhu);
+                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerText = dr["beizhu"].ToString(); jwglxx.AppendChild(beizhu);
                         }
 
                         dsB000040 = new DataSet();
@@ -567,12 +566,12 @@ namespace IncomeTaxSYS
                         foreach (DataRow dr in dsB000040.Tables[0].Rows)
                         {
                             XmlElement jwfglxx = doc.CreateElement("jwfglxx"); jwlwsrJydxjjy.AppendChild(jwfglxx);
-                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerXml = dr["glfmc"].ToString(); jwfglxx.AppendChild(jwglfmc);
+                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerText = dr["glfmc"].ToString(); jwfglxx.AppendChild(jwglfmc);
                             XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; jwfglxx.AppendChild(gjdqDm);
                             XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; jwfglxx.AppendChild(gjdqMc);
                             XmlElement jyje = doc.CreateElement("jyje"); jyje.InnerXml = dr["jyje"].ToString(); jwfglxx.AppendChild(jyje);
                             XmlElement djff = doc.CreateElement("djff"); djff.InnerXml = string.Empty; jwfglxx.AppendChild(djff);
-                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerXml = dr["beizhu"].ToString(); jwfglxx.AppendChild(beizhu);
+                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerText = dr["beizhu"].ToString(); jwfglxx.AppendChild(beizhu);
                         }
                         XmlElement jwlwzcJydxjjy = doc.CreateElement("jwlwzcJydxjjy"); fb4.AppendChild(jwlwzcJydxjjy);
 
@@ -581,12 +580,12 @@ namespace IncomeTaxSYS
                         foreach (DataRow dr in dsB000040.Tables[0].Rows)
                         {
                             XmlElement jwglxx = doc.CreateElement("jwglxx"); jwlwzcJydxjjy.AppendChild(jwglxx);
-                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerXml = dr["glfmc"].ToString(); jwglxx.AppendChild(jwglfmc);
+                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerText = dr["glfmc"].ToString(); jwglxx.AppendChild(jwglfmc);
                             XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; jwglxx.AppendChild(gjdqDm);
                             XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; jwglxx.AppendChild(gjdqMc);
                             XmlElement jyje = doc.CreateElement("jyje"); jyje.InnerXml = dr["jyje"].ToString(); jwglxx.AppendChild(jyje);
                             XmlElement djff = doc.CreateElement("djff"); djff.InnerXml = "0" + dr["djfs"].ToString().Substring(0, 1); jwglxx.AppendChild(djff);
-                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerXml = dr["beizhu"].ToString(); jwglxx.AppendChild(beizhu);
+                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerText = dr["beizhu"].ToString(); jwglxx.AppendChild(beizhu);
                         }
 
                         dsB000040 = new DataSet();
@@ -594,12 +593,12 @@ namespace IncomeTaxSYS
                         foreach (DataRow dr in dsB000040.Tables[0].Rows)
                         {
                             XmlElement jwfglxx = doc.CreateElement("jwfglxx"); jwlwzcJydxjjy.AppendChild(jwfglxx);
-                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerXml = dr["glfmc"].ToString(); jwfglxx.AppendChild(jwglfmc);
+                            XmlElement jwglfmc = doc.CreateElement("jwglfmc"); jwglfmc.InnerText = dr["glfmc"].ToString(); jwfglxx.AppendChild(jwglfmc);
                             XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; jwfglxx.AppendChild(gjdqDm);
                             XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; jwfglxx.AppendChild(gjdqMc);
                             XmlElement jyje = doc.CreateElement("jyje"); jyje.InnerXml = dr["jyje"].ToString(); jwfglxx.AppendChild(jyje);
                             XmlElement djff = doc.CreateElement("djff"); djff.InnerXml = string.Empty; jwfglxx.AppendChild(djff);
-                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerXml = dr["beizhu"].ToString(); jwfglxx.AppendChild(beizhu);
+                            XmlElement beizhu = doc.CreateElement("beizhu"); beizhu.InnerText = dr["beizhu"].ToString(); jwfglxx.AppendChild(beizhu);
                         }
                     }
                     #endregion
@@ -633,7 +632,7 @@ namespace IncomeTaxSYS
                                     // xmmc is its first child.
                                     case 6: _syq = doc.CreateElement("qzqtxm");
                                         {
-                                            XmlElement xmmc = doc.CreateElement("xmmc"); xmmc.InnerXml = dsB000050.Tables[0].Rows[0]["QZ1"].ToString(); _syq.AppendChild(xmmc);
+                                            XmlElement xmmc = doc.CreateElement("xmmc"); xmmc.InnerText = dsB000050.Tables[0].Rows[0]["QZ1"].ToString(); _syq.AppendChild(xmmc);
                                         }
                                         v = "o"; break; //14
                                     default: _syq = doc.CreateElement("hj"); v = "g"; break; //7
@@ -879,7 +878,7 @@ namespace IncomeTaxSYS
                                     && !dr["XH"].ToString().Equals("1006") && !dr["XH"].ToString().Equals("1007") && !dr["dqdm"].ToString().Equals("156-中国"))
                                 {
                                     XmlElement dqrz = doc.CreateElement("dqrz"); jwglf.AppendChild(dqrz);
-                                    XmlElement glfmc = doc.CreateElement("glfmc"); glfmc.InnerXml = dr["glfmc"].ToString(); dqrz.AppendChild(glfmc);
+                                    XmlElement glfmc = doc.CreateElement("glfmc"); glfmc.InnerText = dr["glfmc"].ToString(); dqrz.AppendChild(glfmc);
                                     XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; dqrz.AppendChild(gjdqDm);
                                     XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; dqrz.AppendChild(gjdqMc);
                                     // Biz maps the stored biz text to the code written in bzDm,
@@ -905,7 +904,7 @@ namespace IncomeTaxSYS
                                     }
                                     XmlElement yjlxzc = doc.CreateElement("yjlxzc"); yjlxzc.InnerXml = dr["a5"].ToString(); dqrz.AppendChild(yjlxzc);
                                     XmlElement yjlxsr = doc.CreateElement("yjlxsr"); yjlxsr.InnerXml = dr["a6"].ToString(); dqrz.AppendChild(yjlxsr);
-                                    XmlElement dbfmc = doc.CreateElement("dbfmc"); dbfmc.InnerXml = dr["a7"].ToString(); dqrz.AppendChild(dbfmc);
+                                    XmlElement dbfmc = doc.CreateElement("dbfmc"); dbfmc.InnerText = dr["a7"].ToString(); dqrz.AppendChild(dbfmc);
                                     XmlElement dbf = doc.CreateElement("dbf"); dbf.InnerXml = dr["a8"].ToString(); dqrz.AppendChild(dbf);
                                     XmlElement dbfv = doc.CreateElement("dbfv"); dbfv.InnerXml = string.IsNullOrEmpty(dr["a9"].ToString()) ? string.Empty : (double.Parse(dr["a9"].ToString())/100d).ToString(); dqrz.AppendChild(dbfv);
                                 }
@@ -959,7 +958,7 @@ namespace IncomeTaxSYS
                                 {
                                     XmlElement dqrz = doc.CreateElement("dqrz"); jnglf.AppendChild(dqrz);
 
-                                    XmlElement glfmc = doc.CreateElement("glfmc"); glfmc.InnerXml = dr["glfmc"].ToString(); dqrz.AppendChild(glfmc);
+                                    XmlElement glfmc = doc.CreateElement("glfmc"); glfmc.InnerText = dr["glfmc"].ToString(); dqrz.AppendChild(glfmc);
                                     XmlElement gjdqDm = doc.CreateElement("gjdqDm"); gjdqDm.InnerXml = dr["dqdm"].ToString().Split('-')[0]; dqrz.AppendChild(gjdqDm);
                                     XmlElement gjdqMc = doc.CreateElement("gjdqMc"); gjdqMc.InnerXml = dr["dqdm"].ToString().Split('-')[1]; dqrz.AppendChild(gjdqMc);
                                     XmlElement bzDm = doc.CreateElement("bzDm"); bzDm.InnerXml = Biz[dr["biz"].ToString()]; dqrz.AppendChild(bzDm);
@@ -974,7 +973,7 @@ namespace IncomeTaxSYS
                                     }
                                     XmlElement yjlxzc = doc.CreateElement("yjlxzc"); yjlxzc.InnerXml = dr["a5"].ToString(); dqrz.AppendChild(yjlxzc);
                                     XmlElement yjlxsr = doc.CreateElement("yjlxsr"); yjlxsr.InnerXml = dr["a6"].ToString(); dqrz.AppendChild(yjlxsr);
-                                    XmlElement dbfmc = doc.CreateElement("dbfmc"); dbfmc.InnerXml = dr["a7"].ToString(); dqrz.AppendChild(dbfmc);
+                                    XmlElement dbfmc = doc.CreateElement("dbfmc"); dbfmc.InnerText = dr["a7"].ToString(); dqrz.AppendChild(dbfmc);
                                     XmlElement dbf = doc.CreateElement("dbf"); dbf.InnerXml = dr["a8"].ToString(); dqrz.AppendChild(dbf);
                                     XmlElement dbfv = doc.CreateElement("dbfv"); dbfv.InnerXml = string.IsNullOrEmpty(dr["a9"].ToString()) ? string.Empty : (double.Parse(dr["a9"].ToString()) / 100d).ToString(); dqrz.AppendChild(dbfv);
                                 }

@@ -168,7 +168,7 @@ namespace IncomeTaxSYS
             nodeNsrsbh.InnerXml = string.Format("{0}", SessionName.Nsrsbh);
             nodeH.AppendChild(nodeNsrsbh);
             XmlElement nodeNsrmc = xmlDoc1.CreateElement("nsrmc");
-            nodeNsrmc.InnerXml = string.Format("{0}", SessionName.Nsrmc);
+            nodeNsrmc.InnerText = string.Format("{0}", SessionName.Nsrmc);
             nodeH.AppendChild(nodeNsrmc);
             XmlElement nodetbrq = xmlDoc1.CreateElement("tbrq");
             // The fill date is the export date, not the reporting period.

@@ -55,8 +55,8 @@ namespace IncomeTaxSYS
             nodePublicHead.AppendChild(nodeNsrsbh);
 
             XmlElement nodeNsrmc = xmldoc.CreateElement("nsrmc");
-            // The same markup rule applies to the taxpayer name.
-            nodeNsrmc.InnerXml = string.Format("{0}", SessionName.Nsrmc);
+            // The taxpayer name is set as text, so a "&" or "<" in it is escaped.
+            nodeNsrmc.InnerText = string.Format("{0}", SessionName.Nsrmc);
             nodePublicHead.AppendChild(nodeNsrmc);
 
             XmlElement nodeTbrq = xmldoc.CreateElement("tbrq");

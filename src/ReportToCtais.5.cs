@@ -54,14 +54,13 @@ namespace IncomeTaxSYS
             headNode.AppendChild(publicHeadNode);
 
             XmlElement nsrsbhNode = xmlDocument.CreateElement("nsrsbh");
-            // InnerXml parses the value as markup, not text. A taxpayer name containing a bare &
-            // or < throws XmlException, and one containing tags becomes child elements. The same
-            // holds for every InnerXml below that takes a session or table value.
+            // InnerXml parses the value as markup, not text, so it suits codes, dates and amounts.
+            // The taxpayer name is set through InnerText, which escapes a bare & or <.
             nsrsbhNode.InnerXml = string.Format("{0}", SessionName.Nsrsbh); 
             publicHeadNode.AppendChild(nsrsbhNode);
 
             XmlElement nsrmcNode = xmlDocument.CreateElement("nsrmc");
-            nsrmcNode.InnerXml = string.Format("{0}", SessionName.Nsrmc); 
+            nsrmcNode.InnerText = string.Format("{0}", SessionName.Nsrmc); 
             publicHeadNode.AppendChild(nsrmcNode);
 
             XmlElement tbrqNode = xmlDocument.CreateElement("tbrq");
@@ -264,11 +263,11 @@ namespace IncomeTaxSYS
             publicHeadNode.AppendChild(nsrsbhNode);
 
             XmlElement nsrmcNode = xmlDocument.CreateElement("nsrmc");
-            nsrmcNode.InnerXml = string.Format("{0}", SessionName.Nsrmc);
+            nsrmcNode.InnerText = string.Format("{0}", SessionName.Nsrmc);
             publicHeadNode.AppendChild(nsrmcNode);
 
             XmlElement tbrqNode = xmlDocument.CreateElement("tbrq");
-            tbrqNode.InnerXml = string.Format("{0}", "20150101");
+            tbrqNode.InnerXml = DateTime.Now.ToString("yyyyMMdd");
             publicHeadNode.AppendChild(tbrqNode);
 
             XmlElement sssqNode = xmlDocument.CreateElement("sssq");

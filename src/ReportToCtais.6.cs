@@ -69,9 +69,8 @@ namespace IncomeTaxSYS
             publicHead.AppendChild(nsrmc);
 
             XmlElement tbrq = xmlDoc.CreateElement("tbrq");
-            // The fill date is a fixed value and does not come from the clock, unlike sbrq further
-            // down.
-            tbrq.InnerXml = string.Format("{0}", "20150101");
+            // The fill date is the export date, like sbrq further down.
+            tbrq.InnerXml = DateTime.Now.ToString("yyyyMMdd");
             publicHead.AppendChild(tbrq);
 
             XmlElement sssq = xmlDoc.CreateElement("sssq");
@@ -461,11 +460,11 @@ namespace IncomeTaxSYS
 
                 XmlElement sxysHj = xmlDoc.CreateElement("sxysHj");
                 // d1 to d3 are also written raw above, but here they are parsed as doubles with
-                // the current culture. An empty or DBNull value throws FormatException. With d1 =
+                // the current culture. An empty or DBNull value counts as 0. With d1 =
                 // 0.1, d2 = 0.2 and d3 = 0, the result writes as "0.3", because .NET Framework
                 // formats a double to 15 significant digits. Under a culture that uses a comma,
                 // both parsing and output use a comma.
-                sxysHj.InnerXml = (double.Parse(dr["d1"].ToString()) + double.Parse(dr["d2"].ToString()) + double.Parse(dr["d3"].ToString())).ToString();
+                sxysHj.InnerXml = (double.Parse(string.IsNullOrEmpty(dr["d1"].ToString()) ? "0" : dr["d1"].ToString()) + double.Parse(string.IsNullOrEmpty(dr["d2"].ToString()) ? "0" : dr["d2"].ToString()) + double.Parse(string.IsNullOrEmpty(dr["d3"].ToString()) ? "0" : dr["d3"].ToString())).ToString();
                 fzjgxx.AppendChild(sxysHj);
 
                 XmlElement fpbl = xmlDoc.CreateElement("fpbl");

@@ -53,9 +53,8 @@ namespace IncomeTaxSYS
             nsrmc.InnerText = string.Format("{0}", SessionName.Nsrmc);
             publicHead.AppendChild(nsrmc);
             XmlElement tbrq = doc.CreateElement("tbrq");
-            // The fill date is a fixed literal, while sbrq in headAffix takes the export date from
-            // the local clock.
-            tbrq.InnerXml = string.Format("{0}", "20150101");
+            // The fill date, like sbrq in headAffix, is the export date from the local clock.
+            tbrq.InnerXml = DateTime.Now.ToString("yyyyMMdd");
             publicHead.AppendChild(tbrq);
             XmlElement sssq = doc.CreateElement("sssq");
             publicHead.AppendChild(sssq);
@@ -371,9 +370,8 @@ namespace IncomeTaxSYS
 
                 XmlElement sxysHj = doc.CreateElement("sxysHj");
                 // sxysHj is the sum of the three apportionment factors, for example 100 + 200 +
-                // 300 = 600. All three columns must hold numbers, because an empty or null value
-                // makes double.Parse throw and stops the whole export.
-                sxysHj.InnerXml = (double.Parse(dr["d1"].ToString()) + double.Parse(dr["d2"].ToString()) + double.Parse(dr["d3"].ToString())).ToString();
+                // 300 = 600. An empty or null factor counts as 0, as an empty d4 does below.
+                sxysHj.InnerXml = (double.Parse(string.IsNullOrEmpty(dr["d1"].ToString()) ? "0" : dr["d1"].ToString()) + double.Parse(string.IsNullOrEmpty(dr["d2"].ToString()) ? "0" : dr["d2"].ToString()) + double.Parse(string.IsNullOrEmpty(dr["d3"].ToString()) ? "0" : dr["d3"].ToString())).ToString();
                 fzjgxx.AppendChild(sxysHj);
 
                 XmlElement fpbl = doc.CreateElement("fpbl");

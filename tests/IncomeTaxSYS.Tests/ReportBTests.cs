@@ -14,6 +14,7 @@ namespace IncomeTaxSYS.Tests
         public void ReportB_WritesPartiesRatiosAndCurrencyInGbk()
         {
             TestSession.Start("TRB1", Tables);
+            SessionName.Nsrmc = "测试&企业<TRB1>";
             TestSession.Insert("NSPG_B_B000010", "XH", 1, "glfmc", "美国母公司", "gllsh", "US001", "dqdm", "840-美国", "dz", "纽约", "fddbr", "Smith",
                 "glgxlxA", true, "glgxlxC", true, "glgxlxH", true);
             TestSession.Insert("NSPG_B_B000010", "XH", 2, "glfmc", "境内子公司", "gllsh", "440300999", "dqdm", "156-中国", "dz", "深圳", "fddbr", "张三", "glgxlxB", true);
@@ -23,7 +24,9 @@ namespace IncomeTaxSYS.Tests
                 DataBaseCmd.ExecSQL(string.Format("update NSPG_B_B000020 set {0}3 = 0, {0}5 = 0, {0}6 = 0, {0}8 = 0, {0}9 = 0 where NSRSBH = 'TRB1'", c));
             DataBaseCmd.ExecSQL("update NSPG_B_B000020 set a1 = 500, a3 = 12.5, a8 = 1 where NSRSBH = 'TRB1'");
             TestSession.Insert("NSPG_B_B000030");
-            TestSession.Insert("NSPG_B_B000031", "XH", 1, "type", "2出口", "jnwbz", "1关联", "glfmc", "美国母公司", "dqdm", "840-美国", "jyje", 300m, "djfs", "2再销售价格法");
+            TestSession.Insert("NSPG_B_B000010", "XH", 3, "glfmc", "甲&乙<合伙>", "dqdm", "840-美国", "glgxlxB", true);
+            TestSession.Insert("NSPG_B_B000031", "XH", 1, "type", "2出口", "jnwbz", "1关联", "glfmc", "美国母公司", "dqdm", "840-美国", "jyje", 300m, "djfs", "2再销售价格法",
+                "beizhu", "含运费&保险<CIF>");
             TestSession.Insert("NSPG_B_B000040");
             TestSession.Insert("NSPG_B_B000050");
             TestSession.Insert("NSPG_B_B000060");
@@ -52,6 +55,9 @@ namespace IncomeTaxSYS.Tests
             Assert.Contains("<djff>02</djff>", xml);
             Assert.Contains("<bzDm>840</bzDm><bzMc>美元</bzMc>", xml);
             Assert.Contains("<rqQ>20140101</rqQ><rqZ>20141231</rqZ>", xml);
+            Assert.Equal(2, Regex.Matches(xml, "<nsrmc>测试&amp;企业&lt;TRB1&gt;</nsrmc>").Count);
+            Assert.Contains("<glfmc>甲&amp;乙&lt;合伙&gt;</glfmc>", xml);
+            Assert.Contains("<beizhu>含运费&amp;保险&lt;CIF&gt;</beizhu>", xml);
         }
 
         [Fact]

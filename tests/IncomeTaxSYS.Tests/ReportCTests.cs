@@ -9,7 +9,7 @@ namespace IncomeTaxSYS.Tests
     public class ReportCTests
     {
         static readonly string[] Tables = { "NSPG_B_B100011", "NSPG_B_B100021", "NSPG_B_B100012", "NSPG_B_B100022", "NSPG_B_B100014",
-            "NSPG_B_B100024", "NSPG_B_B100031", "NSPG_B_B100032", "NSPG_B_B100033", "NSPG_B_B100001", "NSPG_B_B100002", "NSPG_B_B100002_1" };
+            "NSPG_B_B100024", "NSPG_B_B100031", "NSPG_B_B100032", "NSPG_B_B100033", "NSPG_B_B100001", "NSPG_B_B100002", "NSPG_B_B100002_1", "NSPG_B_B100003" };
 
         static void MarkFilled(string code, string needfill)
         {
@@ -37,7 +37,8 @@ namespace IncomeTaxSYS.Tests
         public void ReportC_WritesEachFilledFormFamily()
         {
             TestSession.Start("TRC1", Tables);
-            foreach (string code in new[] { "B100011", "B100014", "B100031", "B100002" })
+            SessionName.Nsrmc = "测试&企业<TRC1>";
+            foreach (string code in new[] { "B100011", "B100014", "B100031", "B100001", "B100003", "B100002" })
                 MarkFilled(code, "1");
             MarkFilled("B100012", "2");
             TestSession.Insert("NSPG_B_B100011", "e1", 120m, "d1", 100m);
@@ -52,12 +53,17 @@ namespace IncomeTaxSYS.Tests
             TestSession.Insert("NSPG_B_B100033", "e1", 1m);
             TestSession.Insert("NSPG_B_B100002_1", "s1", "TRC1", "s2", "总机构", "d1", 1000m, "d2", 500m, "d3", 250m, "d4", 250m);
             TestSession.Insert("NSPG_B_B100002", "s1", "TRC1-01", "s2", "分支机构一", "d1", 0.5m, "d2", 0.3m, "d3", 0.2m, "d4", 100m, "d5", 250m);
+            TestSession.Insert("NSPG_B_B100002", "s1", "TRC1-02", "s2", "分支机构二", "d1", 1m);
+            TestSession.Insert("NSPG_B_B100001", "d1", 1000m);
+            TestSession.Insert("NSPG_B_B100003", "d28", 1m);
             string folder = NewFolder("reportc-test");
             string fileName;
 
             Assert.Equal("操作成功！", ReportToCtais.ReportC(folder, out fileName));
 
-            Assert.Equal(4, Directory.GetFiles(folder).Length);
+            Assert.Equal(6, Directory.GetFiles(folder).Length);
+            foreach (string name in new[] { "2013CWBBYBQYNB", "2013CWBBJRQYZQLNB", "2013CWBBSYDWNB", "2014QYSDSNDB", "2014QYSDSFZJG", "2014QYSDSFZJGHN" })
+                Assert.Contains("<nsrmc>测试&amp;企业&lt;TRC1&gt;</nsrmc>", Read(folder, name));
             string c21 = Read(folder, "2013CWBBYBQYNB");
             Assert.Contains("<zcfzb_tblc>66</zcfzb_tblc><zcfzb_qmye>660.00</zcfzb_qmye><zcfzb_ncye>600.00</zcfzb_ncye>", c21);
             Assert.Contains("<lrb_tblc>1</lrb_tblc><lrb_bnje>120.00</lrb_bnje><lrb_snje>100.00</lrb_snje>", c21);
@@ -73,6 +79,8 @@ namespace IncomeTaxSYS.Tests
             string b2 = Read(folder, "2014QYSDSFZJG");
             Assert.Contains("xsi:type=\"slSbbtjQysdsFzjg2014NdRequest\"", b2);
             Assert.Contains("<fzjgNsrsbh>TRC1-01</fzjgNsrsbh><fzjgMc>分支机构一</fzjgMc>", b2);
+            Assert.Contains("<fzjgMc>分支机构二</fzjgMc><sxysSrze>1.00</sxysSrze><sxysGzze /><sxysZcze /><sxysHj>1</sxysHj>", b2);
+            Assert.Contains("<fzjgMc>分支机构二</fzjgMc><sxysSrze>1.00</sxysSrze><sxysGzze></sxysGzze><sxysZcze></sxysZcze><sxysHj>1</sxysHj>", Read(folder, "2014QYSDSFZJGHN"));
             Assert.Equal("taxML_2014QYSDSFZJG_20141231_TRC1_V10.xml", fileName);
         }
 
