@@ -11,15 +11,6 @@ namespace IncomeTaxSYS
 {
     public partial class ReportToCtais
     {
-        /// <summary>
-        /// Prepares a value for a single-quoted SQL literal by doubling each quote: a'b becomes
-        /// a''b. Null becomes an empty string, so the built query still has a closed literal.
-        /// </summary>
-        private static string EscapeSqlValue(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
-
         #region 国别(地区)报表
         /// <summary>
         /// Builds the whole report as one XmlDocument in memory and writes it to fullFilePath with
@@ -202,7 +193,7 @@ namespace IncomeTaxSYS
                 // PID is placed in the text without quotes and without escaping, so it has to
                 // render as a number. Taxpayer id and year go in as quoted, escaped literals. Rows
                 // with a null glfmc are left out.
-                string sql = string.Format("select * from NSPG_B_B000010 where glfmc is not null and PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd));
+                string sql = string.Format("select * from NSPG_B_B000010 where glfmc is not null and PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
                 DataSet dsB000010 = new DataSet();
                 // Everything from 表二 through 表九 sits inside this if block, not only 表一. When table
                 // 1 has no row with glfmc set, none of those sections are written, and the method
@@ -314,7 +305,7 @@ namespace IncomeTaxSYS
                     // Only Rows[0] of this table is read, and any further rows are ignored. An
                     // empty result makes Rows[0] throw, which the catch reports as this section.
                     // The same single-row rule holds for the first query of 表三 through 表九.
-                    sql = string.Format("select * from NSPG_B_B000020 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd));
+                    sql = string.Format("select * from NSPG_B_B000020 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
                     DataSet dsB000020 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000020, sql);
 
                     #region 表2 szxx fb2szxx
@@ -404,7 +395,7 @@ namespace IncomeTaxSYS
                     // This clspgr and the spclxs below belong to zgx under fb3. They are separate
                     // from the same-named items under fb2.
                     XmlElement clspgr = doc.CreateElement("clspgr"); zgx.AppendChild(clspgr);
-                    sql = string.Format("select * from NSPG_B_B000030 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd));
+                    sql = string.Format("select * from NSPG_B_B000030 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
                     DataSet dsB000030 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000030, sql);
                     {
                         // The first row's a1 to a7 fill clspgr, a8 to a14 fill spclxs, and a15 to
@@ -445,7 +436,7 @@ namespace IncomeTaxSYS
                         // condition. type and jnwbz must equal the stored text exactly, including
                         // the leading digit. ORDER BY XH makes the output follow the sequence
                         // numbers.
-                        DataBaseCmd.OpenSQLds(dsB000030, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000031 where type='2出口' and jnwbz='1关联' and  NSRSBH='" + EscapeSqlValue(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlValue(SessionName.Sbnd) + "' ORDER BY XH");
+                        DataBaseCmd.OpenSQLds(dsB000030, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000031 where type='2出口' and jnwbz='1关联' and  NSRSBH='" + EscapeSqlText(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlText(SessionName.Sbnd) + "' ORDER BY XH");
 
                         foreach (DataRow dr in dsB000030.Tables[0].Rows)
                         {
@@ -464,7 +455,7 @@ namespace IncomeTaxSYS
                         }
 
                         dsB000030 = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsB000030, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000031 where type='2出口' and jnwbz='2非关联' and  NSRSBH='" + EscapeSqlValue(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlValue(SessionName.Sbnd) + "' ORDER BY XH");
+                        DataBaseCmd.OpenSQLds(dsB000030, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000031 where type='2出口' and jnwbz='2非关联' and  NSRSBH='" + EscapeSqlText(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlText(SessionName.Sbnd) + "' ORDER BY XH");
                         foreach (DataRow dr in dsB000030.Tables[0].Rows)
                         {
                             XmlElement jwfglxx = doc.CreateElement("jwfglxx"); jwxsdxjy.AppendChild(jwfglxx);
@@ -484,7 +475,7 @@ namespace IncomeTaxSYS
                         XmlElement jwcgdxjy = doc.CreateElement("jwcgdxjy"); fb3.AppendChild(jwcgdxjy);
 
                         dsB000030 = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsB000030, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000031 where type='1进口' and jnwbz='1关联' and  NSRSBH='" + EscapeSqlValue(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlValue(SessionName.Sbnd) + "' ORDER BY XH");
+                        DataBaseCmd.OpenSQLds(dsB000030, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000031 where type='1进口' and jnwbz='1关联' and  NSRSBH='" + EscapeSqlText(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlText(SessionName.Sbnd) + "' ORDER BY XH");
                         foreach (DataRow dr in dsB000030.Tables[0].Rows)
                         {
                             XmlElement jwglxx = doc.CreateElement("jwglxx"); jwcgdxjy.AppendChild(jwglxx);
@@ -499,7 +490,7 @@ namespace IncomeTaxSYS
                         }
 
                         dsB000030 = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsB000030, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000031 where type='1进口' and jnwbz='2非关联' and  NSRSBH='" + EscapeSqlValue(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlValue(SessionName.Sbnd) + "' ORDER BY XH");
+                        DataBaseCmd.OpenSQLds(dsB000030, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000031 where type='1进口' and jnwbz='2非关联' and  NSRSBH='" + EscapeSqlText(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlText(SessionName.Sbnd) + "' ORDER BY XH");
                         foreach (DataRow dr in dsB000030.Tables[0].Rows)
                         {
                             XmlElement jwfglxx = doc.CreateElement("jwfglxx"); jwcgdxjy.AppendChild(jwfglxx);
@@ -521,7 +512,7 @@ namespace IncomeTaxSYS
                     XmlElement zlwjy = doc.CreateElement("zlwjy"); fb4.AppendChild(zlwjy);
                     XmlElement lwsrxx = doc.CreateElement("lwsrxx"); zlwjy.AppendChild(lwsrxx);
 
-                    sql = string.Format("select * from NSPG_B_B000040 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd));
+                    sql = string.Format("select * from NSPG_B_B000040 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
                     DataSet dsB000040 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000040, sql);
                     {
                         // a1 to a7 fill lwsrxx, and a8 to a14 fill lwzcxx.
@@ -546,7 +537,7 @@ namespace IncomeTaxSYS
                         // 2收入 rows under jwlwsrJydxjjy and the 1支出 rows under jwlwzcJydxjjy.
                         XmlElement jwlwsrJydxjjy = doc.CreateElement("jwlwsrJydxjjy"); fb4.AppendChild(jwlwsrJydxjjy);
                         dsB000040 = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsB000040, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000041 where type='2收入' and jnwbz='1关联' and  NSRSBH='" + EscapeSqlValue(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlValue(SessionName.Sbnd) + "' ORDER BY XH");
+                        DataBaseCmd.OpenSQLds(dsB000040, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000041 where type='2收入' and jnwbz='1关联' and  NSRSBH='" + EscapeSqlText(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlText(SessionName.Sbnd) + "' ORDER BY XH");
 
                         foreach (DataRow dr in dsB000040.Tables[0].Rows)
                         {
@@ -562,7 +553,7 @@ namespace IncomeTaxSYS
                         }
 
                         dsB000040 = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsB000040, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000041 where type='2收入' and jnwbz='2非关联' and  NSRSBH='" + EscapeSqlValue(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlValue(SessionName.Sbnd) + "' ORDER BY XH");
+                        DataBaseCmd.OpenSQLds(dsB000040, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000041 where type='2收入' and jnwbz='2非关联' and  NSRSBH='" + EscapeSqlText(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlText(SessionName.Sbnd) + "' ORDER BY XH");
                         foreach (DataRow dr in dsB000040.Tables[0].Rows)
                         {
                             XmlElement jwfglxx = doc.CreateElement("jwfglxx"); jwlwsrJydxjjy.AppendChild(jwfglxx);
@@ -576,7 +567,7 @@ namespace IncomeTaxSYS
                         XmlElement jwlwzcJydxjjy = doc.CreateElement("jwlwzcJydxjjy"); fb4.AppendChild(jwlwzcJydxjjy);
 
                         dsB000040 = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsB000040, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000041 where type='1支出' and jnwbz='1关联' and  NSRSBH='" + EscapeSqlValue(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlValue(SessionName.Sbnd) + "' ORDER BY XH");
+                        DataBaseCmd.OpenSQLds(dsB000040, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000041 where type='1支出' and jnwbz='1关联' and  NSRSBH='" + EscapeSqlText(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlText(SessionName.Sbnd) + "' ORDER BY XH");
                         foreach (DataRow dr in dsB000040.Tables[0].Rows)
                         {
                             XmlElement jwglxx = doc.CreateElement("jwglxx"); jwlwzcJydxjjy.AppendChild(jwglxx);
@@ -589,7 +580,7 @@ namespace IncomeTaxSYS
                         }
 
                         dsB000040 = new DataSet();
-                        DataBaseCmd.OpenSQLds(dsB000040, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000041 where type='1支出' and jnwbz='2非关联' and  NSRSBH='" + EscapeSqlValue(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlValue(SessionName.Sbnd) + "' ORDER BY XH");
+                        DataBaseCmd.OpenSQLds(dsB000040, @"select xh,glfmc,dqdm,jyje,djfs,beizhu from NSPG_B_B000041 where type='1支出' and jnwbz='2非关联' and  NSRSBH='" + EscapeSqlText(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSqlText(SessionName.Sbnd) + "' ORDER BY XH");
                         foreach (DataRow dr in dsB000040.Tables[0].Rows)
                         {
                             XmlElement jwfglxx = doc.CreateElement("jwfglxx"); jwlwzcJydxjjy.AppendChild(jwfglxx);
@@ -605,7 +596,7 @@ namespace IncomeTaxSYS
 
                     #region 表五
                     FileTableCount++; biaoming = "表五";
-                    sql = string.Format("select * from NSPG_B_B000050 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd));
+                    sql = string.Format("select * from NSPG_B_B000050 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
                     DataSet dsB000050 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000050, sql);
 
                     #region fb5
@@ -735,7 +726,7 @@ namespace IncomeTaxSYS
 
                     #region 表六
                     FileTableCount++; biaoming = "表六";
-                    sql = string.Format("select * from NSPG_B_B000060 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd));
+                    sql = string.Format("select * from NSPG_B_B000060 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
                     DataSet dsB000060 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000060, sql);
                     #region fb6
                     XmlElement fb6 = doc.CreateElement("fb6"); body.AppendChild(fb6);
@@ -848,7 +839,7 @@ namespace IncomeTaxSYS
                     FileTableCount++; biaoming = "表七";
                     XmlElement fb7 = doc.CreateElement("fb7"); body.AppendChild(fb7);
 
-                    sql = string.Format("select * from NSPG_B_B000070 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd));
+                    sql = string.Format("select * from NSPG_B_B000070 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
                     DataSet dsB000070 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000070, sql);
                     {
                         // tzbl comes from the lx column of the first row and is read even when the
@@ -1074,7 +1065,7 @@ namespace IncomeTaxSYS
                     FileTableCount++; biaoming = "表九";
                     XmlElement fb9 = doc.CreateElement("fb9"); body.AppendChild(fb9);
 
-                    sql = string.Format("select * from NSPG_B_B000090 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd));
+                    sql = string.Format("select * from NSPG_B_B000090 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
                     DataSet dsB000090 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000090, sql);
                     {
                         // hj is built now from a20, b20 and c20 but appended only after all other
@@ -1124,7 +1115,7 @@ namespace IncomeTaxSYS
                         // Extra items come from NSPG_B_B000091, one qzQtxm per row, placed between
                         // the nineteen fixed rows and hj. Their xmmc is written empty. With no
                         // rows, no qzQtxm is written and the section still succeeds.
-                        dsB000090 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000090, string.Format("select * from NSPG_B_B000091 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlValue(SessionName.Nsrsbh), EscapeSqlValue(SessionName.Sbnd)));
+                        dsB000090 = new DataSet(); DataBaseCmd.OpenSQLds(dsB000090, string.Format("select * from NSPG_B_B000091 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd)));
                         foreach (DataRow dr in dsB000090.Tables[0].Rows)
                         {
                             XmlElement qzQtxm = doc.CreateElement("qzQtxm"); fb9.AppendChild(qzQtxm);

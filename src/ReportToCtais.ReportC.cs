@@ -121,13 +121,6 @@ namespace IncomeTaxSYS
             }
         }
         #region 私有函数
-        private static string EscapeSqlText(object value)
-        {
-            // Doubling single quotes keeps a quote inside the value from ending the SQL string
-            // literal.
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
         /// <summary>
         /// 单表XML生成2
         /// </summary>

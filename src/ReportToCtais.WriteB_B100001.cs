@@ -119,7 +119,7 @@ namespace IncomeTaxSYS
             // Same single-row rule as the annual report: no matching row throws, and only the
             // first row is used. Columns read are d1 to d9, d11 to d14, d16, d17 and d101.
             string SQLstring = string.Format("select * from NSPG_B_B100001 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}",
-                EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd), SessionName.PID);
+                EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), SessionName.PID);
             DataSet ds = new DataSet();
             DataBaseCmd.OpenSQLds(ds, SQLstring);
 

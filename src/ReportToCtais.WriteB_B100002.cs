@@ -11,15 +11,6 @@ namespace IncomeTaxSYS
         #region 私有方法 产生XML文件
 
         /// <summary>
-        /// Doubles each single quote so the value can sit inside a quoted SQL literal. A null or
-        /// DBNull value becomes an empty string.
-        /// </summary>
-        private static string SqlText(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
-        /// <summary>
         /// 创建2014分支机构所得税分配表输出到外网申报软件.xml
         /// </summary>
         /// <param name="fullFileName"></param>
@@ -398,7 +389,7 @@ namespace IncomeTaxSYS
 
             // Head-office row. At least one row must match, or Rows[0] below throws; any further
             // rows are ignored.
-            string strSQL = string.Format("select * from NSPG_B_B100002_1 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", SqlText(SessionName.Nsrsbh), SqlText(SessionName.Sbnd), SessionName.PID);
+            string strSQL = string.Format("select * from NSPG_B_B100002_1 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), SessionName.PID);
             System.Data.DataSet ds = new System.Data.DataSet();
             DataBaseCmd.OpenSQLds(ds, strSQL);
 
@@ -430,7 +421,7 @@ namespace IncomeTaxSYS
 
             // One fzjgxx element per branch row, in the order the query returns them. With no
             // rows, the table holds only the head-office block.
-            strSQL = string.Format("select * from NSPG_B_B100002 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", SqlText(SessionName.Nsrsbh), SqlText(SessionName.Sbnd), SessionName.PID);
+            strSQL = string.Format("select * from NSPG_B_B100002 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), SessionName.PID);
             ds = new System.Data.DataSet();
             DataBaseCmd.OpenSQLds(ds, strSQL);
 

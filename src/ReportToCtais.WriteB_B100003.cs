@@ -6,15 +6,6 @@ namespace IncomeTaxSYS
 {
     public partial class ReportToCtais
     {
-        /// <summary>
-        /// Doubles single quotes so a value stays inside its SQL string literal, for example a'b
-        /// becomes a''b. A null value becomes an empty string through Convert.ToString.
-        /// </summary>
-        private static string SqlLiteral(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
         #region B100003.表A100003附表03：减免所得税优惠明细表（海南格式）
         /// <summary>
         /// Builds the A100003 attachment 03 exchange file and saves it to fullFileName, overwriting
@@ -115,7 +106,7 @@ namespace IncomeTaxSYS
             XmlElement nsrJsYj = doc.CreateElement("nsrJsYj");
             zb.AppendChild(nsrJsYj);
             // PID is inserted without quotes or escaping, so it has to be a numeric value.
-            string strSQL = string.Format("select * from NSPG_B_B100003 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", SqlLiteral(SessionName.Nsrsbh), SqlLiteral(SessionName.Sbnd), SessionName.PID);
+            string strSQL = string.Format("select * from NSPG_B_B100003 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), SessionName.PID);
             DataSet ds = new DataSet();
             DataBaseCmd.OpenSQLds(ds, strSQL);
             XmlElement bqjeNsrJsYj = doc.CreateElement("bqjeNsrJsYj");
@@ -310,7 +301,7 @@ namespace IncomeTaxSYS
 
             // Only the first row of NSPG_B_B100002_1 is used as the head-office entry. Further
             // rows are ignored, and a missing row throws.
-            string strSQL2 = string.Format("select * from NSPG_B_B100002_1 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", SqlLiteral(SessionName.Nsrsbh), SqlLiteral(SessionName.Sbnd), SessionName.PID);
+            string strSQL2 = string.Format("select * from NSPG_B_B100002_1 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), SessionName.PID);
             DataSet ds2 = new DataSet();
             DataBaseCmd.OpenSQLds(ds2, strSQL2);
             zjgxx = doc.CreateElement("zjgxx");
@@ -337,7 +328,7 @@ namespace IncomeTaxSYS
             fzjgFtsdse.InnerText = ds2.Tables[0].Rows[0]["d4"].ToString();
             zjgxx.AppendChild(fzjgFtsdse);
 
-            strSQL2 = string.Format("select * from NSPG_B_B100002 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", SqlLiteral(SessionName.Nsrsbh), SqlLiteral(SessionName.Sbnd), SessionName.PID);
+            strSQL2 = string.Format("select * from NSPG_B_B100002 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), SessionName.PID);
             ds2 = new DataSet();
             DataBaseCmd.OpenSQLds(ds2, strSQL2);
             XmlElement fzjgxx;

@@ -106,7 +106,7 @@ namespace IncomeTaxSYS
             // table name are inserted unchanged, so tableName2 must come from the fixed set of
             // table names. The order by xh clause fixes the row order, and that order determines
             // the line numbers.
-            string strSQLAsset = string.Format("select * from {3} where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}' order by xh", SessionName.PID, string.Format("{0}", SessionName.Nsrsbh).Replace("'", "''"), string.Format("{0}", SessionName.Sbnd).Replace("'", "''"), tableName2);
+            string strSQLAsset = string.Format("select * from {3} where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}' order by xh", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), tableName2);
             DataSet dsIncomeAsset = new DataSet();
             // The code assumes OpenSQLds fills at least one table. Tables[0] is read without a
             // check.
@@ -344,7 +344,7 @@ namespace IncomeTaxSYS
                 XmlElement nodeReportIncome = xmldoc.CreateElement("lrbjlrfpb");
                 nodeCtaisData.AppendChild(nodeReportIncome);
 
-                string strSQLIncome = string.Format("select * from {3} where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, string.Format("{0}", SessionName.Nsrsbh).Replace("'", "''"), string.Format("{0}", SessionName.Sbnd).Replace("'", "''"), tableName1);
+                string strSQLIncome = string.Format("select * from {3} where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), tableName1);
                 dsIncomeAsset = new DataSet();
                 DataBaseCmd.OpenSQLds(dsIncomeAsset, strSQLIncome);
 
@@ -376,7 +376,7 @@ namespace IncomeTaxSYS
                 XmlElement nodeReportIncome = xmldoc.CreateElement("lrb");
                 nodeCtaisData.AppendChild(nodeReportIncome);
 
-                string strSQLIncome = string.Format("select * from {3} where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, string.Format("{0}", SessionName.Nsrsbh).Replace("'", "''"), string.Format("{0}", SessionName.Sbnd).Replace("'", "''"), tableName1);
+                string strSQLIncome = string.Format("select * from {3} where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd), tableName1);
                 dsIncomeAsset = new DataSet();
                 DataBaseCmd.OpenSQLds(dsIncomeAsset, strSQLIncome);
 

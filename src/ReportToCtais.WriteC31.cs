@@ -12,16 +12,6 @@ namespace IncomeTaxSYS
 #region 事业单位年报
 
         /// <summary>
-        /// Doubles single quotes so a value stays inside a quoted SQL literal, so it only suits
-        /// values placed between quotes. Convert.ToString turns null into an empty string, so a
-        /// missing taxpayer ID or year matches only rows where that column is empty.
-        /// </summary>
-        private static string EscapeSqlLiteral(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
-        /// <summary>
         /// Builds the annual report filing from three tables for the session's PID, taxpayer and
         /// year, and saves it to fullFileName. subNodeName1 names the element under taxML holding
         /// head, body and bodyAffix. subNodeName2 names the element under body holding the three
@@ -105,7 +95,7 @@ namespace IncomeTaxSYS
             // since there is no ORDER BY. The table needs columns d1..d47 and e1..e47, and a
             // DBNull cell yields an empty element.
             string SQLstring = string.Format("select * from NSPG_B_B100031 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'",
-                        SessionName.PID, EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd));
+                        SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
             DataSet ds = new DataSet();
             DataBaseCmd.OpenSQLds(ds, SQLstring);
 
@@ -132,7 +122,7 @@ namespace IncomeTaxSYS
             XmlElement srzcbNode = xmlDocument.CreateElement("srzcb");
             subNode2.AppendChild(srzcbNode);
             SQLstring = string.Format("select * from NSPG_B_B100032 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'",
-                        SessionName.PID, EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd));
+                        SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
             ds = new DataSet();
             DataBaseCmd.OpenSQLds(ds, SQLstring);
 
@@ -159,7 +149,7 @@ namespace IncomeTaxSYS
             XmlElement czbzsrzcbNode = xmlDocument.CreateElement("czbzsrzcb");
             subNode2.AppendChild(czbzsrzcbNode);
             SQLstring = string.Format("select * from NSPG_B_B100033 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'",
-                        SessionName.PID, EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd));
+                        SessionName.PID, EscapeSqlText(SessionName.Nsrsbh), EscapeSqlText(SessionName.Sbnd));
             ds = new DataSet();
             DataBaseCmd.OpenSQLds(ds, SQLstring);
 

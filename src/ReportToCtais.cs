@@ -35,6 +35,16 @@ namespace IncomeTaxSYS
         private static Dictionary<string, string> Biz = new Dictionary<string, string>();
 
         /// <summary>
+        /// Doubles each single quote so a value stays inside a quoted SQL literal: a'b becomes
+        /// a''b. Null or DBNull becomes an empty string, so the built query still has a closed
+        /// literal.
+        /// </summary>
+        private static string EscapeSqlText(object value)
+        {
+            return Convert.ToString(value).Replace("'", "''");
+        }
+
+        /// <summary>
         /// Runs once before the first use of the class. Add throws on a repeated name, so a
         /// duplicate entry makes every later access fail with TypeInitializationException.
         /// </summary>
