@@ -349,9 +349,9 @@ namespace IncomeTaxSYS
             XmlElement nodeAp = xmlDoc1.CreateElement("headAffix");
             root.AppendChild(nodeAp);
 
-            XmlElement nodeairzs = xmlDoc1.CreateElement("sbfsDm");
-            nodeairzs.InnerXml = "10";
-            nodeAp.AppendChild(nodeairzs);
+            XmlElement nodesbfsDm = xmlDoc1.CreateElement("sbfsDm");
+            nodesbfsDm.InnerXml = "10";
+            nodeAp.AppendChild(nodesbfsDm);
             XmlElement nodezsxmDm = xmlDoc1.CreateElement("zsxmDm");
             nodezsxmDm.InnerXml = "01";
             nodeAp.AppendChild(nodezsxmDm);
@@ -369,12 +369,12 @@ namespace IncomeTaxSYS
 
             // This comment is appended after the root element and carries the ver and flag values.
             // XML allows a comment after the root, so the reload below accepts it.
-            string chk = "<!--cssnjwp2014&" + ver + "&" + flag + "-->";
-            string strOrly = xmlDoc1.OuterXml;
-            strOrly += chk;
+            string versionMark = "<!--cssnjwp2014&" + ver + "&" + flag + "-->";
+            string xmlText = xmlDoc1.OuterXml;
+            xmlText += versionMark;
             // The text is reparsed so the trailing comment becomes a document node and is written
             // by Save. Save takes its encoding from the GBK declaration at the top.
-            xmlDoc1.LoadXml(strOrly);
+            xmlDoc1.LoadXml(xmlText);
             xmlDoc1.Save(fullFileName);
         }
         #endregion

@@ -233,14 +233,14 @@ namespace IncomeTaxSYS
             sbrqNode.InnerXml = DateTime.Now.ToString("yyyyMMdd");
             headAffixNode.AppendChild(sbrqNode);
 
-            string xybs = "<!--cssnjwp2014&" + ver + "&" + flag + "-->";
+            string versionMark = "<!--cssnjwp2014&" + ver + "&" + flag + "-->";
 
             // Same serialise-and-reparse as in WriteC31: the comment follows the root, the default
             // namespace takes effect on every element, and a "--" in ver or flag makes LoadXml
             // throw.
-            string engiqois = xmlDocument.OuterXml;
-            engiqois += xybs;
-            xmlDocument.LoadXml(engiqois);
+            string xmlText = xmlDocument.OuterXml;
+            xmlText += versionMark;
+            xmlDocument.LoadXml(xmlText);
 
             xmlDocument.Save(fullFileName);
         }

@@ -30,11 +30,11 @@ namespace IncomeTaxSYS
             taxMl.Attributes.Append(attr);
             doc.AppendChild(taxMl);
 
-            XmlElement nsrQysdsFzjg2008Nd = doc.CreateElement("sbbQysdsFzjg2014Nd");
-            taxMl.AppendChild(nsrQysdsFzjg2008Nd);
+            XmlElement sbbQysdsFzjg2014Nd = doc.CreateElement("sbbQysdsFzjg2014Nd");
+            taxMl.AppendChild(sbbQysdsFzjg2014Nd);
 
             XmlElement head = doc.CreateElement("head");
-            nsrQysdsFzjg2008Nd.AppendChild(head);
+            sbbQysdsFzjg2014Nd.AppendChild(head);
             XmlElement publicHead = doc.CreateElement("publicHead");
             head.AppendChild(publicHead);
             XmlElement nsrsbh = doc.CreateElement("nsrsbh");
@@ -100,7 +100,7 @@ namespace IncomeTaxSYS
             privateHead.AppendChild(slrq);
 
             XmlElement body = doc.CreateElement("body");
-            nsrQysdsFzjg2008Nd.AppendChild(body);
+            sbbQysdsFzjg2014Nd.AppendChild(body);
             XmlElement zb = doc.CreateElement("zb");
             body.AppendChild(zb);
             XmlElement nsrJsYj = doc.CreateElement("nsrJsYj");
@@ -387,7 +387,7 @@ namespace IncomeTaxSYS
 
             // bodyAffix is always written empty.
             XmlElement bodyAffix = doc.CreateElement("bodyAffix");
-            nsrQysdsFzjg2008Nd.AppendChild(bodyAffix);
+            sbbQysdsFzjg2014Nd.AppendChild(bodyAffix);
 
             // headAffix is a sibling of sbbQysdsFzjg2014Nd directly under taxML and comes after
             // it. Its codes are fixed for this report type.

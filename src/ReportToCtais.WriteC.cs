@@ -638,12 +638,12 @@ namespace IncomeTaxSYS
                 case "NSPG_B_B100024":
                     // B100024 uses the same 18 fields as B100023, but every tag carries the
                     // syzqybdb_ prefix and one field is named jkcg.
-                    XmlElement nodeReportSzsyzqybd22 = xmldoc.CreateElement("syzqybdb");
-                    nodeCtaisData.AppendChild(nodeReportSzsyzqybd22);
+                    XmlElement nodeReportSzsyzqybd2 = xmldoc.CreateElement("syzqybdb");
+                    nodeCtaisData.AppendChild(nodeReportSzsyzqybd2);
                     for (int i = 1; i < 35; i++)
                     {
                         XmlElement nodeReportIncome_TbData = xmldoc.CreateElement("syzqybdb_tbxx");
-                        nodeReportSzsyzqybd22.AppendChild(nodeReportIncome_TbData);
+                        nodeReportSzsyzqybd2.AppendChild(nodeReportIncome_TbData);
 
                         XmlElement node081 = xmldoc.CreateElement("syzqybdb_tblc");
                         node081.InnerXml = i.ToString();

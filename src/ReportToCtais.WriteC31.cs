@@ -204,15 +204,15 @@ namespace IncomeTaxSYS
             sbrqNode.InnerXml = DateTime.Now.ToString("yyyyMMdd") + "000000";
             headAffixNode.AppendChild(sbrqNode);
 
-            string xybs = "<!--cssnjwp2014&" + ver + "&" + flag + "-->";
+            string versionMark = "<!--cssnjwp2014&" + ver + "&" + flag + "-->";
 
             // Serialising and reparsing does two things. The marker comment lands after the root
             // element, where XML allows a comment. The xmlns set as a plain attribute also becomes
             // a real default namespace, so every element in the saved tree belongs to it. LoadXml
             // throws if ver or flag contains "--", or if flag ends with "-".
-            string engiqois = xmlDocument.OuterXml;
-            engiqois += xybs;
-            xmlDocument.LoadXml(engiqois);
+            string xmlText = xmlDocument.OuterXml;
+            xmlText += versionMark;
+            xmlDocument.LoadXml(xmlText);
             xmlDocument.Save(fullFileName);
         }
 #endregion

@@ -9,13 +9,13 @@ namespace IncomeTaxSYS.ReportA
 	{
 		private void btnPrint_Click(object sender, System.EventArgs e)
 		{
-			IncomeTaxSYS.ReportP.F_Print f_fqcs = new IncomeTaxSYS.ReportP.F_Print();
+			IncomeTaxSYS.ReportP.F_Print fPrint = new IncomeTaxSYS.ReportP.F_Print();
 			// Table name must be set before ShowDialog so the dialog prints this schedule's table.
-			f_fqcs.sTableName = this.sTableName;
-			f_fqcs.ShowDialog();
+			fPrint.sTableName = this.sTableName;
+			fPrint.ShowDialog();
 			// ShowDialog blocks until the dialog closes, so disposing here releases it only after
 			// the user finishes.
-			f_fqcs.Dispose();
+			fPrint.Dispose();
 		}
 	}
 }

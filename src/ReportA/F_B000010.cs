@@ -234,13 +234,13 @@ namespace IncomeTaxSYS.ReportA
                     {
                         string sSQL;
 
-                        String noduleNoteTemp = gvListInfo.SelectedRows[0].Cells["XH"].Value.ToString();
+                        String sXH = gvListInfo.SelectedRows[0].Cells["XH"].Value.ToString();
 
-                        String tableNameTemp = gvListInfo.SelectedRows[0].Cells[1].Value.ToString();
+                        String sGlfmc = gvListInfo.SelectedRows[0].Cells[1].Value.ToString();
 
-                        if (!CheckHasDataInOtherTable(noduleNoteTemp))
+                        if (!CheckHasDataInOtherTable(sXH))
                         {
-                            sSQL = string.Format("delete from {0} where XH = {2} and PID = {3} and NSRSBH = '{4}' and NIANDU = '{5}'", sTableName, tableNameTemp, noduleNoteTemp, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
+                            sSQL = string.Format("delete from {0} where XH = {2} and PID = {3} and NSRSBH = '{4}' and NIANDU = '{5}'", sTableName, sGlfmc, sXH, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
                             DataBaseCmd.ExecSQL(sSQL);
                             BindGridView();
                         }
@@ -250,17 +250,17 @@ namespace IncomeTaxSYS.ReportA
                             if (MessageBox.Show("是否清空表二至表七数据并返回删除？", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
 
-                                sSQL = string.Format("delete from NSPG_B_B000031 where glfmc in(select glfmc from NSPG_B_B000010 where XH = {0} and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}') and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}' ", noduleNoteTemp, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
+                                sSQL = string.Format("delete from NSPG_B_B000031 where glfmc in(select glfmc from NSPG_B_B000010 where XH = {0} and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}') and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}' ", sXH, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
                                 DataBaseCmd.ExecSQL(sSQL);
 
-                                sSQL = string.Format("delete from NSPG_B_B000041 where glfmc in(select glfmc from NSPG_B_B000010 where XH = {0} and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}') and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}' ", noduleNoteTemp, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
+                                sSQL = string.Format("delete from NSPG_B_B000041 where glfmc in(select glfmc from NSPG_B_B000010 where XH = {0} and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}') and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}' ", sXH, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
                                 DataBaseCmd.ExecSQL(sSQL);
 
-                                sSQL = string.Format("delete from NSPG_B_B000070 where glfmc in(select glfmc from NSPG_B_B000010 where XH = {0} and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}') and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}' ", noduleNoteTemp, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
+                                sSQL = string.Format("delete from NSPG_B_B000070 where glfmc in(select glfmc from NSPG_B_B000010 where XH = {0} and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}') and PID = {1} and NSRSBH = '{2}' and NIANDU = '{3}' ", sXH, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
                                 DataBaseCmd.ExecSQL(sSQL);
 
 
-                                sSQL = string.Format("delete from {0} where XH = {2} and PID = {3} and NSRSBH = '{4}' and NIANDU = '{5}'", sTableName, tableNameTemp, noduleNoteTemp, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
+                                sSQL = string.Format("delete from {0} where XH = {2} and PID = {3} and NSRSBH = '{4}' and NIANDU = '{5}'", sTableName, sGlfmc, sXH, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
                                 DataBaseCmd.ExecSQL(sSQL);
 
                                 BindGridView();
@@ -449,19 +449,19 @@ namespace IncomeTaxSYS.ReportA
                     {
                         return;
                     }
-                    string noduleNote = gvListInfo.Rows[e.RowIndex].Cells[0].Value.ToString();
+                    string sXH = gvListInfo.Rows[e.RowIndex].Cells[0].Value.ToString();
 
-                    string tableName = gvListInfo.Rows[e.RowIndex].Cells[1].Value.ToString();
+                    string sGlfmc = gvListInfo.Rows[e.RowIndex].Cells[1].Value.ToString();
 
-                    if (string.IsNullOrEmpty(noduleNote))
+                    if (string.IsNullOrEmpty(sXH))
                     {
                         return;
                     }
 
 
-                    if (!CheckHasDataInOtherTable(noduleNote))
+                    if (!CheckHasDataInOtherTable(sXH))
                     {
-                        string sSQL = string.Format("update {0} set glfmc = '{1}' where XH = {2} and PID = {3} and NSRSBH = '{4}' and NIANDU = '{5}'", sTableName, SqlText(tableName), noduleNote, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
+                        string sSQL = string.Format("update {0} set glfmc = '{1}' where XH = {2} and PID = {3} and NSRSBH = '{4}' and NIANDU = '{5}'", sTableName, SqlText(sGlfmc), sXH, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
                         DataBaseCmd.ExecSQL(sSQL);
                     }
                     else
@@ -503,7 +503,7 @@ namespace IncomeTaxSYS.ReportA
                             DataBaseCmd.ExecSQL(sSQL);
 
 
-                            sSQL = string.Format("update {0} set glfmc = '{1}' where XH = {2} and PID = {3} and NSRSBH = '{4}' and NIANDU = '{5}'", sTableName, SqlText(tableName), noduleNote, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
+                            sSQL = string.Format("update {0} set glfmc = '{1}' where XH = {2} and PID = {3} and NSRSBH = '{4}' and NIANDU = '{5}'", sTableName, SqlText(sGlfmc), sXH, SessionName.PID, SessionName.Nsrsbh, SessionName.Sbnd);
                             DataBaseCmd.ExecSQL(sSQL);
                         }
                         else
