@@ -39,7 +39,7 @@ namespace IncomeTaxSYS
                         // The file name must match the name built for the path in the write call
                         // below, including the fixed period-end date.
                         fileName = string.Format("taxML_2013CWBBYBQYNB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100021");
+                        strTableName = "A100021";
                         // The income statement has 20 line items here and the balance sheet has
                         // 66.
                         WriteC21("cwbbybqysbxx", "YbqyCwbbxx", "NSPG_B_B100011", "NSPG_B_B100021", string.Format("{0}\\taxML_2013CWBBYBQYNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 20, 66);
@@ -48,41 +48,41 @@ namespace IncomeTaxSYS
                     if (dr["tablename"].ToString().ToLower().Contains("b100012"))
                     {
                         fileName = string.Format("taxML_2013CWBBXQYNB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100022");
+                        strTableName = "A100022";
                         WriteC("slSbbtjCwbb2013XqynbRequest", "cwbbxqysbxx", "xqyCwbbnbxx", "NSPG_B_B100012", "NSPG_B_B100022", string.Format("{0}\\taxML_2013CWBBXQYNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 32, 53);
                     }
                     //B100013 金融企业及银行利润表
                     if (dr["tablename"].ToString().ToLower().Contains("b100013"))
                     {
                         fileName = string.Format("taxML_2013CWBBJRQYYHLNB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100023");
+                        strTableName = "A100023";
                         WriteC("slSbbtjCwbb2013YhlRequest", "cwbbjrqyyhlsbxx", "jrqyyhlcwbbxx", "NSPG_B_B100013", "NSPG_B_B100023", string.Format("{0}\\taxML_2013CWBBJRQYYHLNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 33, 61);
                     }
                     //B100014 金融企业及证券利润表
                     if (dr["tablename"].ToString().ToLower().Contains("b100014"))
                     {
                         fileName = string.Format("taxML_2013CWBBJRQYZQLNB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100024");
+                        strTableName = "A100024";
                         WriteC("slSbbtjCwbb2013JrqyZqlRequest", "cwbb2013JrqyZqlsbxx", "cwbb2013JrqyZqlxx", "NSPG_B_B100014", "NSPG_B_B100024", string.Format("{0}\\taxML_2013CWBBJRQYZQLNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 35, 63);
                     }
                     //B100015 金融企业及保险利润表
                     if (dr["tablename"].ToString().ToLower().Contains("b100015"))
                     {
                         fileName = string.Format("taxML_2013CWBBJRQYBXLNB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100025");
+                        strTableName = "A100025";
                         WriteC("slSbbtjCwbb2013JrqyBxlRequest", "cwbbjrqybxl", "jrqybxlCwbbxx", "NSPG_B_B100015", "NSPG_B_B100025", string.Format("{0}\\taxML_2013CWBBJRQYBXLNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 41, 75);
                     }
                     //B100016 金融企业及担保利润表
                     if (dr["tablename"].ToString().ToLower().Contains("b100016"))
                     {
                         fileName = string.Format("taxML_2013CWBBJRQYDBLNB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100026");
+                        strTableName = "A100026";
                         WriteC("slSbbtjCwbb2013JrqyDblRequest", "cwbb2013JrqyDblsbxx", "cwbb2013JrqyDblxx", "NSPG_B_B100016", "NSPG_B_B100026", string.Format("{0}\\taxML_2013CWBBJRQYDBLNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 53, 87);
                     }
                     if (dr["tablename"].ToString().ToLower().Contains("b100031"))
                     {
                         fileName = string.Format("taxML_2013CWBBSYDWNB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100031");
+                        strTableName = "A100031";
                         WriteC31("cwbbsydwsbxx", "SydwCwbbxx", string.Format("{0}\\taxML_2013CWBBSYDWNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
 
                     }
@@ -90,21 +90,21 @@ namespace IncomeTaxSYS
                     if (dr["tablename"].ToString().ToLower().Contains("b100001"))
                     {
                         fileName = string.Format("taxML_2014QYSDSNDB_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100001");
+                        strTableName = "A100001";
                         WriteB_B100001(string.Format("{0}\\taxML_2014QYSDSNDB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
                     }
                     //B100002 2014分支机构所得税分配表
                     if (dr["tablename"].ToString().ToLower().Contains("b100002"))
                     {
                         fileName = string.Format("taxML_2014QYSDSFZJG_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100002");
+                        strTableName = "A100002";
                         WriteB_B100002(string.Format("{0}\\taxML_2014QYSDSFZJG_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
                     }
                     //B100003 分支机构所得税分配表（海南格式）
                     if (dr["tablename"].ToString().ToLower().Contains("b100003"))
                     {
                         fileName = string.Format("taxML_2014QYSDSFZJGHN_20141231_{0}_V10.xml", SessionName.Nsrsbh);
-                        strTableName = string.Format("A100003");
+                        strTableName = "A100003";
                         WriteB_B100003(string.Format("{0}\\taxML_2014QYSDSFZJGHN_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
                     }
                 }

@@ -124,7 +124,7 @@ namespace IncomeTaxSYS
             DataBaseCmd.OpenSQLds(ds, SQLstring);
 
             XmlElement qycyrsNode = xmlDocument.CreateElement("qycyrs");
-            qycyrsNode.InnerXml = ds.Tables[0].Rows[0]["d17"].ToString(); ;
+            qycyrsNode.InnerXml = ds.Tables[0].Rows[0]["d17"].ToString();
             bodyNode.AppendChild(qycyrsNode);
 
             XmlElement zczeNode = xmlDocument.CreateElement("zcze");

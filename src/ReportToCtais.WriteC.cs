@@ -328,11 +328,11 @@ namespace IncomeTaxSYS
                     nodeReportAsset_TbData.AppendChild(node041);
 
                     XmlElement node042 = xmldoc.CreateElement("zcfzb_qmye");
-                    node042.InnerXml = string.Format("0");
+                    node042.InnerXml = "0";
                     nodeReportAsset_TbData.AppendChild(node042);
 
                     XmlElement node043 = xmldoc.CreateElement("zcfzb_ncye");
-                    node043.InnerXml = string.Format("0");
+                    node043.InnerXml = "0";
                     nodeReportAsset_TbData.AppendChild(node043);
 
                 }

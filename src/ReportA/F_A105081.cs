@@ -118,7 +118,7 @@ namespace IncomeTaxSYS.ReportA
                                 // For the pairs (2,3), (5,6), (8,9), (11,12) and (14,15), the
                                 // first column may equal the second but must not exceed it. For
                                 // example, 100 against 100 passes, while 101 against 100 fails.
-                                if (Double.Parse(txtTempCb.Text.ToString()) < Double.Parse(txtTemp.Text.ToString()))
+                                if (Double.Parse(txtTempCb.Text) < Double.Parse(txtTemp.Text))
                                 {
                                     txtTemp.Focus();
                                     MessageBox.Show(String.Format("第{0}行第2列的数据不能大于第{0}行第3列的数据", i.ToString()));
@@ -141,7 +141,7 @@ namespace IncomeTaxSYS.ReportA
                             txtTempCb = Tempctrl;
                             if (txtTempCb.Name == sCond)
                             {
-                                if (Double.Parse(txtTempCb.Text.ToString()) < Double.Parse(txtTemp.Text.ToString()))
+                                if (Double.Parse(txtTempCb.Text) < Double.Parse(txtTemp.Text))
                                 {
                                     txtTemp.Focus();
                                     MessageBox.Show(String.Format("第{0}行第5列的数据不能大于第{0}行第6列的数据", i.ToString()));
@@ -164,7 +164,7 @@ namespace IncomeTaxSYS.ReportA
                             txtTempCb = Tempctrl;
                             if (txtTempCb.Name == sCond)
                             {
-                                if (Double.Parse(txtTempCb.Text.ToString()) < Double.Parse(txtTemp.Text.ToString()))
+                                if (Double.Parse(txtTempCb.Text) < Double.Parse(txtTemp.Text))
                                 {
                                     txtTemp.Focus();
                                     MessageBox.Show(String.Format("第{0}行第8列的数据不能大于第{0}行第9列的数据", i.ToString()));
@@ -187,7 +187,7 @@ namespace IncomeTaxSYS.ReportA
                             txtTempCb = Tempctrl;
                             if (txtTempCb.Name == sCond)
                             {
-                                if (Double.Parse(txtTempCb.Text.ToString()) < Double.Parse(txtTemp.Text.ToString()))
+                                if (Double.Parse(txtTempCb.Text) < Double.Parse(txtTemp.Text))
                                 {
                                     txtTemp.Focus();
                                     MessageBox.Show(String.Format("第{0}行第11列的数据不能大于第{0}行第12列的数据", i.ToString()));
@@ -210,7 +210,7 @@ namespace IncomeTaxSYS.ReportA
                             txtTempCb = Tempctrl;
                             if (txtTempCb.Name == sCond)
                             {
-                                if (Double.Parse(txtTempCb.Text.ToString()) < Double.Parse(txtTemp.Text.ToString()))
+                                if (Double.Parse(txtTempCb.Text) < Double.Parse(txtTemp.Text))
                                 {
                                     txtTemp.Focus();
                                     MessageBox.Show(String.Format("第{0}行第14列的数据不能大于第{0}行第15列的数据", i.ToString()));
@@ -236,7 +236,7 @@ namespace IncomeTaxSYS.ReportA
                                 // For columns 17 and 18 the rule is strict, but only when column
                                 // 17 is non-zero. With 17 = 50 and 18 = 50 the check fails, while
                                 // 17 = 0 passes here and goes on to the next check.
-                                if (Double.Parse(txtTempCb.Text.ToString()) <= Double.Parse(txtTemp.Text.ToString())&&Double.Parse(txtTemp.Text.ToString())!=0)
+                                if (Double.Parse(txtTempCb.Text) <= Double.Parse(txtTemp.Text)&&Double.Parse(txtTemp.Text)!=0)
                                 {
                                     txtTemp.Focus();
                                     MessageBox.Show(String.Format("第{0}行第17列的数据必须小于第{0}行第18列的数据", i.ToString()));
@@ -247,7 +247,7 @@ namespace IncomeTaxSYS.ReportA
                                     // Reached when column 17 passed the strict test. If column 18
                                     // holds a positive amount, column 17 must also be positive.
                                     // For example, 18 = 300 with 17 = 0 is rejected.
-                                    if (Double.Parse(txtTempCb.Text.ToString()) >0 && Double.Parse(txtTemp.Text.ToString()) <= 0)
+                                    if (Double.Parse(txtTempCb.Text) >0 && Double.Parse(txtTemp.Text) <= 0)
                                     {
                                         txtTemp.Focus();
                                         MessageBox.Show(String.Format("第{0}行第18列有数据，则第{0}行第17列必须填写数据", i.ToString()));
@@ -274,7 +274,7 @@ namespace IncomeTaxSYS.ReportA
                                 // Columns 19 and 20 follow the same two rules as columns 17 and
                                 // 18. Column 19 must be strictly below column 20 when it is
                                 // non-zero, and it must be filled in when column 20 is positive.
-                                if (Double.Parse(txtTempCb.Text.ToString()) <= Double.Parse(txtTemp.Text.ToString()) && Double.Parse(txtTemp.Text.ToString()) != 0)
+                                if (Double.Parse(txtTempCb.Text) <= Double.Parse(txtTemp.Text) && Double.Parse(txtTemp.Text) != 0)
                                 {
                                     txtTemp.Focus();
                                     MessageBox.Show(String.Format("第{0}行第19列的数据必须小于第{0}行第20列的数据", i.ToString()));
@@ -282,7 +282,7 @@ namespace IncomeTaxSYS.ReportA
                                 }
                                 else
                                 {
-                                    if (Double.Parse(txtTempCb.Text.ToString()) > 0 && Double.Parse(txtTemp.Text.ToString()) <= 0)
+                                    if (Double.Parse(txtTempCb.Text) > 0 && Double.Parse(txtTemp.Text) <= 0)
                                     {
                                         txtTemp.Focus();
                                         MessageBox.Show(String.Format("第{0}行第20列有数据，则第{0}行第19列必须填写数据", i.ToString()));
